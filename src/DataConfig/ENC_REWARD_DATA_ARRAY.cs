@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace DataConfig
+{
+	/// <summary>
+	/// This is the root message for the reward table. Rows sit under tag 1 in the order they were
+	/// written.
+	/// </summary>
+	[ProtoContract(Name="ENC_REWARD_DATA_ARRAY")]
+	[Serializable]
+	public class ENC_REWARD_DATA_ARRAY : IExtensible
+	{
+		private readonly List<ENC_REWARD_DATA> _items = new List<ENC_REWARD_DATA>();
+
+		private IExtension extensionObject;
+
+		[ProtoMember(1, Name="items", DataFormat = DataFormat.Default)]
+		public List<ENC_REWARD_DATA> items
+		{
+			get
+			{
+				return _items;
+			}
+		}
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+/// <summary>
+/// Button with an empty action; tapping it does nothing.
+/// </summary>
+public class GMCommandFinishOpenScene : GMCommand
+{
+    public override string GetName()
+    {
+        return "结束新手动画";
+    }
+
+    /// <summary>
+    /// Empty body; any logic added here runs on each tap.
+    /// </summary>
+    public override void Excute()
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public sealed class MessengerHelper : MonoBehaviour
+{
+    private void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+};

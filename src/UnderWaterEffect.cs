@@ -1,0 +1,39 @@
+using UnityEngine;
+
+/// <summary>
+/// Moves all child renderers to queue 2850 once the object drops below y = 0, and restores them
+/// when re-enabled.
+/// </summary>
+public class UnderWaterEffect : MonoBehaviour {
+
+	Renderer[]	renderers;
+	int[]		queues;
+	bool bUnder = false;
+	void Awake () {
+		renderers = GetComponentsInChildren<Renderer>();
+		// Starts as all zeros, so an OnEnable before the first dive assigns queue 0.
+		queues = new int[renderers.Length];
+	}
+	
+	void OnEnable()
+	{
+		bUnder = false;
+		for(int i = 0 ;i < renderers.Length;++i)
+			renderers[i].material.renderQueue = queues[i];
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if(bUnder)return;
+		if(transform.position.y < 0)
+		{
+			for(int i = 0 ;i < renderers.Length;++i)
+			{
+				// Saves the original queues so OnEnable can put them back.
+				queues[i] = renderers[i].material.renderQueue;
+				renderers[i].material.renderQueue = 2850;
+			}
+			bUnder = true;
+		}
+	}
+}
