@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Assets.Scripts.Common;
-using Constant;
 using UnityEngine;
 using UnityEngine.UI;
 

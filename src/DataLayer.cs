@@ -3,17 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.IO;
 
-public struct FleetPackage
-{
-    public int msg_id;
-    public int up_sn;
-    public float send_ts;
-    public int try_count;
-    public byte[] data;
-    public int length;
-    public bool need_lock;
-}
-
 public class DataLayer : Assets.Scripts.Common.MonoSingleton<DataLayer>
 {
     private List<FleetPackage> m_sender_lst = new List<FleetPackage>();
@@ -109,7 +98,7 @@ public class DataLayer : Assets.Scripts.Common.MonoSingleton<DataLayer>
         // A duplicate is logged and dropped, and up_sn is not advanced for it.
         if(!IsPackageNeedDrop(package))
         {
-            if (msg_id == (int)fleet_proto.EnumProtoMsgId.EID_Login_REQ)
+            if (msg_id == (int)fleet_proto.EnumProtoMsgId.MSGID_LOGIN_REQ)
             {
                 // 首包，插入队列头部
                 m_sender_lst.Insert(0, package);
@@ -250,7 +239,7 @@ public class DataLayer : Assets.Scripts.Common.MonoSingleton<DataLayer>
                             if (Singleton<NetworkLayer>.Instance.SendPackage(m_sender_lst[0].data, m_sender_lst[0].length))
                             {
                                 // 心跳包暂不加入发送时间队列
-                                if (m_sender_lst[0].msg_id != (int)fleet_proto.EnumProtoMsgId.EID_Heartbeat_REQ)
+                                if (m_sender_lst[0].msg_id != (int)fleet_proto.EnumProtoMsgId.MSGID_CLIENT_PING_REQ)
                                 {
                                     FleetPackage package = m_sender_lst[0];
                                     package.send_ts = Time.realtimeSinceStartup;
@@ -293,7 +282,7 @@ public class DataLayer : Assets.Scripts.Common.MonoSingleton<DataLayer>
     {
         bool TimeoutFlag = false;
         // 有connectreq的时候, 不要碰timeout, 一切都在断线下进行
-        if (0 < m_sender_lst.Count && m_sender_lst[0].msg_id == (int)fleet_proto.EnumProtoMsgId.EID_Login_REQ)
+        if (0 < m_sender_lst.Count && m_sender_lst[0].msg_id == (int)fleet_proto.EnumProtoMsgId.MSGID_LOGIN_REQ)
         {
             TimeoutFlag = false;
         }

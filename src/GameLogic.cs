@@ -148,7 +148,7 @@ public class GameLogic : MonoBehaviour
                         GameObject item = GetPool();
                         if (null != item)
                         {
-                            GameBall ball = CommonToolFunc.AddGoScript<GameBall>(item);
+                            GameBall ball = CommonToolFunc.AddGoScript<GameBall>(item, string.Empty);
                             if (null != ball)
                             {
                                 ball.SetBall(next_column);
@@ -561,7 +561,7 @@ public class GameLogic : MonoBehaviour
 
                 // The GameBall script is stripped on return, so GetPool's caller adds a fresh one
                 // and SetBall starts from a clean state.
-                CommonToolFunc.RemoveGoScript<GameBall>(go);
+                CommonToolFunc.RemoveGoScript<GameBall>(go, string.Empty);
 
                 pool_lst.Add(go);
             }

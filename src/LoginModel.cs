@@ -1,5 +1,4 @@
 using UnityEngine;
-using Some;
 using Assets.Scripts.Common;
 using UnityEngine.SceneManagement;
 using System.IO;

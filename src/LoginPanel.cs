@@ -3,7 +3,6 @@ using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
 using Assets.Scripts.Common;
-using Some;
 
 public class LoginPanel : MonoBehaviourUI
 {

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using System;
 using Assets.Scripts.Common;
-using AK;
+using static AK;
 /// <summary>
 /// Two dialog instances are kept: mb_new for the tap-to-close info box, mb_old for the yes/no box.
 /// Each is created lazily from the "Canvas" object.

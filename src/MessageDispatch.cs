@@ -237,7 +237,7 @@ public class MessageDispatch
             return;
         }
 
-        if (head.msgid == (int)fleet_proto.EnumProtoMsgId.MSGID_USER_KICK_NTF)
+        if (head.msgid == (int)fleet_proto.EnumProtoMsgId.MSGID_KICK_NOTIFY)
         {
             DebugFileLog.Instance.Log(string.Format("Kick Found ! Connection Id {0}, Code {1}", ((Apollo.ApolloConnector)connector).ObjectId, head.result), true);
         }
@@ -288,7 +288,7 @@ public class MessageDispatch
         string MsgIDName = string.Format("MSGID_{0}", data.GetType().FullName);
         MsgIDName = MsgIDName.Replace("fleet_proto.", string.Empty);
         int msg_id = (int)Enum.Parse(typeof(fleet_proto.EnumProtoMsgId), MsgIDName);
-        if (msg_id == (int)fleet_proto.EnumProtoMsgId.MSGID_NULL)
+        if (msg_id == 0)
         {
             return;
         }

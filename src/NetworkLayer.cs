@@ -9,7 +9,6 @@ using UnityEngine.SceneManagement;
 using Apollo;
 using Apollo.ApolloCommon;
 using fleet_proto;
-using SGame;
 using Assets.Scripts.Common;
 
 /// <summary>
@@ -633,7 +632,7 @@ public class NetworkLayer : Singleton<NetworkLayer>
         GameObject go = NetworkMaskView.GetMaskView();
         if (null != go)
         {
-            NetworkMaskView bd = CommonToolFunc.AddGoScript<NetworkMaskView>(go);
+            NetworkMaskView bd = CommonToolFunc.AddGoScript<NetworkMaskView>(go, string.Empty);
             if (bd)
             {
                 bd.refreshUI(show_jh);

@@ -2,7 +2,7 @@ using Assets.Scripts.Common;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using AK;
+using static AK;
 
 /// <summary>
 /// Combines three or four DigitalPicker columns into one number and reports changes with a slide

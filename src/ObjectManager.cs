@@ -1,5 +1,4 @@
 using Assets.Scripts.Common;
-using Assets.Scripts.Common.Resource;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using Assets.Scripts.GameSystem;
-using Assets.Scripts.UI;
 using Assets.Scripts.Common;
-using Assets.Scripts.Common.UI;
 
 /// <summary>
 /// Leaderboard that fetches the next page when the player drags past the last row. A placeholder

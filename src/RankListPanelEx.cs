@@ -1,12 +1,9 @@
 using UnityEngine;
 using UnityEngine.UI;
-using ProtoData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Scripts.Common.UI;
 using Assets.Scripts.Common;
-using Assets.Scripts.GameSystem;
 
 
 // 创建时不需要每个都实例化, 垂直和水平需要手动调整组件内容

@@ -1,10 +1,6 @@
-using ProtoData;
-using Assets.Scripts.Common.UI;
 using UnityEngine;
 using UnityEngine.UI;
 using Assets.Scripts.Common;
-using Assets.Scripts.GameSystem;
-using Assets.Scripts.UI;
 
 /// <summary>
 /// 战力排行列表子项数据

@@ -1,5 +1,4 @@
 using UnityEngine;
-using LuaInterface;
 
 /// <summary>
 /// Rows are indexed by the int type, so BundleType values must follow row order. An index outside

@@ -1,4 +1,3 @@
-using DrawTools;
 using UnityEngine;
 using UnityEngine.UI;
 

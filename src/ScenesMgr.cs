@@ -1,7 +1,7 @@
 using UnityEngine; 
 using System.Collections; 
 using UnityEngine.SceneManagement;
-using GameplayEntities;
+using Assets.Scripts.Common;
 
 static public class ScenesMgr
 {

@@ -1,8 +1,5 @@
 using Apollo;
 using Assets.Scripts.Common;
-using Fs.Core;
-using Fs.Net;
-using Msg.InvationMessage;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;

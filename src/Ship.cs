@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DataConfig;
-using common;
 using UnityEngine;
 
 /// <summary>
@@ -332,7 +331,7 @@ public class Ship {
 	public bool IsBroken() {
 		// Relies on ShipHealth being ordered so that CRITICAL and everything worse compare greater
 		// or equal.
-		return GetHealth() >= ShipHealth.CRITICAL;
+		return GetHealth() >= ShipHealth.HeavyDamage;
 	}
 	
 

@@ -97,7 +97,7 @@ public class ShipController : MonoBehaviour
     /// </summary>
     public void EnableRotation(bool enable)
     {
-        GameShipRotation rotation = CommonToolFunc.AddGoScript<GameShipRotation>(gameObject);
+        GameShipRotation rotation = CommonToolFunc.AddGoScript<GameShipRotation>(gameObject, string.Empty);
         if(null != rotation)
         {
             if(!enable)
@@ -110,7 +110,7 @@ public class ShipController : MonoBehaviour
 
     public bool IsShipRotating()
     {
-        GameShipRotation rotation = CommonToolFunc.AddGoScript<GameShipRotation>(gameObject);
+        GameShipRotation rotation = CommonToolFunc.AddGoScript<GameShipRotation>(gameObject, string.Empty);
         return rotation.IsRotating;
     }
 }

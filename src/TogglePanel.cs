@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using Assets.Scripts.Common;
 
 /// <summary>
 /// Tab-style panel whose toggles are found by child name "Toggle00", "Toggle01", … in order; index

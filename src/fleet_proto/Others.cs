@@ -46,7 +46,7 @@ namespace fleet_proto
             get => 
                 this._notice;
             set => 
-                (this._notice = value);
+                this._notice = value;
         }
     }
 
@@ -78,7 +78,7 @@ namespace fleet_proto
             get => 
                 this._msg;
             set => 
-                (this._msg = value);
+                this._msg = value;
         }
 
         [ProtoMember(3, IsRequired=false, Name="name", DataFormat=DataFormat.Default), DefaultValue((string) null)]
@@ -87,7 +87,7 @@ namespace fleet_proto
             get => 
                 this._name;
             set => 
-                (this._name = value);
+                this._name = value;
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace fleet_proto
             get => 
                 this._level;
             set => 
-                (this._level = value);
+                this._level = value;
         }
     }
 
@@ -127,7 +127,7 @@ namespace fleet_proto
             get => 
                 this._id;
             set => 
-                (this._id = value);
+                this._id = value;
         }
 
         [ProtoMember(2, IsRequired=false, Name="msg", DataFormat=DataFormat.Default), DefaultValue((string) null)]
@@ -136,7 +136,7 @@ namespace fleet_proto
             get => 
                 this._msg;
             set => 
-                (this._msg = value);
+                this._msg = value;
         }
     }
 
@@ -163,7 +163,7 @@ namespace fleet_proto
             get => 
                 this._start;
             set => 
-                (this._start = value);
+                this._start = value;
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace fleet_proto
             get => 
                 this._count;
             set => 
-                (this._count = value);
+                this._count = value;
         }
     }
 
@@ -220,7 +220,7 @@ namespace fleet_proto
             get => 
                 this._total;
             set => 
-                (this._total = value);
+                this._total = value;
         }
     }
 
@@ -288,7 +288,7 @@ namespace fleet_proto
             get => 
                 this._id;
             set => 
-                (this._id = value);
+                this._id = value;
         }
     }
 
@@ -312,7 +312,7 @@ namespace fleet_proto
             get => 
                 this._praise;
             set => 
-                (this._praise = value);
+                this._praise = value;
         }
 
         [DefaultValue(0f), ProtoMember(2, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement)]
@@ -322,7 +322,7 @@ namespace fleet_proto
             get => 
                 this._id;
             set => 
-                (this._id = value);
+                this._id = value;
         }
     }
 
@@ -349,7 +349,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
     }
 
@@ -390,7 +390,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
     }
 
@@ -415,7 +415,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace fleet_proto
             get => 
                 this._ptt_id;
             set => 
-                (this._ptt_id = value);
+                this._ptt_id = value;
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace fleet_proto
             get => 
                 this._comment;
             set => 
-                (this._comment = value);
+                this._comment = value;
         }
     }
 
@@ -466,7 +466,7 @@ namespace fleet_proto
             get => 
                 this._id;
             set => 
-                (this._id = value);
+                this._id = value;
         }
 
         [ProtoMember(2, IsRequired=false, Name="comment", DataFormat=DataFormat.Default), DefaultValue((string) null)]
@@ -476,7 +476,7 @@ namespace fleet_proto
             get => 
                 this._comment;
             set => 
-                (this._comment = value);
+                this._comment = value;
         }
     }
 
@@ -510,7 +510,7 @@ namespace fleet_proto
             get => 
                 this._id;
             set => 
-                (this._id = value);
+                this._id = value;
         }
 
         [ProtoMember(2, IsRequired=false, Name="comment", DataFormat=DataFormat.Default), DefaultValue((string) null)]
@@ -520,7 +520,7 @@ namespace fleet_proto
             get => 
                 this._comment;
             set => 
-                (this._comment = value);
+                this._comment = value;
         }
 
         [ProtoMember(3, IsRequired=false, Name="uid", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
@@ -530,7 +530,7 @@ namespace fleet_proto
             get => 
                 this._uid;
             set => 
-                (this._uid = value);
+                this._uid = value;
         }
 
         [ProtoMember(4, IsRequired=false, Name="name", DataFormat=DataFormat.Default), DefaultValue((string) null)]
@@ -540,7 +540,7 @@ namespace fleet_proto
             get => 
                 this._name;
             set => 
-                (this._name = value);
+                this._name = value;
         }
 
         [DefaultValue(0L), ProtoMember(5, IsRequired=false, Name="praise", DataFormat=DataFormat.TwosComplement)]
@@ -550,7 +550,7 @@ namespace fleet_proto
             get => 
                 this._praise;
             set => 
-                (this._praise = value);
+                this._praise = value;
         }
 
         [ProtoMember(6, IsRequired=false, Name="usec", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
@@ -560,7 +560,7 @@ namespace fleet_proto
             get => 
                 this._usec;
             set => 
-                (this._usec = value);
+                this._usec = value;
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace fleet_proto
             get => 
                 this._can_praise;
             set => 
-                (this._can_praise = value);
+                this._can_praise = value;
         }
     }
 
@@ -603,7 +603,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
 
         [DefaultValue(0), ProtoMember(2, IsRequired=false, Name="ptt_id", DataFormat=DataFormat.TwosComplement)]
@@ -613,7 +613,7 @@ namespace fleet_proto
             get => 
                 this._ptt_id;
             set => 
-                (this._ptt_id = value);
+                this._ptt_id = value;
         }
 
         [ProtoMember(3, IsRequired=false, Name="start", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
@@ -623,7 +623,7 @@ namespace fleet_proto
             get => 
                 this._start;
             set => 
-                (this._start = value);
+                this._start = value;
         }
 
         [DefaultValue(0L), ProtoMember(4, IsRequired=false, Name="count", DataFormat=DataFormat.TwosComplement)]
@@ -633,7 +633,7 @@ namespace fleet_proto
             get => 
                 this._count;
             set => 
-                (this._count = value);
+                this._count = value;
         }
     }
 
@@ -671,7 +671,7 @@ namespace fleet_proto
             get => 
                 this._total;
             set => 
-                (this._total = value);
+                this._total = value;
         }
     }
 
@@ -695,7 +695,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
 
         [DefaultValue(0), ProtoMember(2, IsRequired=false, Name="ptt_id", DataFormat=DataFormat.TwosComplement)]
@@ -705,7 +705,7 @@ namespace fleet_proto
             get => 
                 this._ptt_id;
             set => 
-                (this._ptt_id = value);
+                this._ptt_id = value;
         }
     }
 
@@ -755,7 +755,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
 
         [ProtoMember(2, IsRequired=false, Name="ptt_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
@@ -765,7 +765,7 @@ namespace fleet_proto
             get => 
                 this._ptt_id;
             set => 
-                (this._ptt_id = value);
+                this._ptt_id = value;
         }
 
         /// <summary>
@@ -779,7 +779,7 @@ namespace fleet_proto
             get => 
                 this._id;
             set => 
-                (this._id = value);
+                this._id = value;
         }
     }
 
@@ -805,7 +805,7 @@ namespace fleet_proto
             get => 
                 this._praise;
             set => 
-                (this._praise = value);
+                this._praise = value;
         }
     }
 
@@ -829,7 +829,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
 
         [ProtoMember(2, IsRequired=false, Name="ptt_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
@@ -839,7 +839,7 @@ namespace fleet_proto
             get => 
                 this._ptt_id;
             set => 
-                (this._ptt_id = value);
+                this._ptt_id = value;
         }
     }
 
@@ -865,7 +865,7 @@ namespace fleet_proto
             get => 
                 this._total;
             set => 
-                (this._total = value);
+                this._total = value;
         }
     }
 
@@ -898,7 +898,7 @@ namespace fleet_proto
             get => 
                 this._type;
             set => 
-                (this._type = value);
+                this._type = value;
         }
 
         [DefaultValue(0), ProtoMember(2, IsRequired=false, Name="ptt_id", DataFormat=DataFormat.TwosComplement)]
@@ -908,7 +908,7 @@ namespace fleet_proto
             get => 
                 this._ptt_id;
             set => 
-                (this._ptt_id = value);
+                this._ptt_id = value;
         }
 
         [ProtoMember(3, IsRequired=false, Name="comment", DataFormat=DataFormat.Default), DefaultValue((string) null)]
@@ -918,7 +918,7 @@ namespace fleet_proto
             get => 
                 this._comment;
             set => 
-                (this._comment = value);
+                this._comment = value;
         }
 
         [ProtoMember(4, IsRequired=false, Name="name", DataFormat=DataFormat.Default), DefaultValue((string) null)]
@@ -928,7 +928,7 @@ namespace fleet_proto
             get => 
                 this._name;
             set => 
-                (this._name = value);
+                this._name = value;
         }
 
         /// <summary>
@@ -942,7 +942,7 @@ namespace fleet_proto
             get => 
                 this._level;
             set => 
-                (this._level = value);
+                this._level = value;
         }
     }
 

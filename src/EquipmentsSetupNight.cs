@@ -1,0 +1,7 @@
+/// <summary>
+/// A ship's equipment setup for night battle.
+/// </summary>
+public enum EquipmentsSetupNight
+{
+    Default = 0,
+}

@@ -1,0 +1,20 @@
+namespace fleet_proto
+{
+    /// <summary>
+    /// Carried only as a field of other messages; the client reads none of its fields, so its
+    /// whole content travels in the extension data.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GUILD_PVE_SHIP_DATA")]
+    public class GUILD_PVE_SHIP_DATA : global::ProtoBuf.IExtensible
+    {
+        public GUILD_PVE_SHIP_DATA() {}
+
+
+        /// <summary>
+        /// Keeps the fields this contract does not declare, so they survive a read and a later write.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
