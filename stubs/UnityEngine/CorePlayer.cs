@@ -309,6 +309,7 @@ namespace UnityEngine
             FrameUpdate?.Invoke();
             foreach (Component c in ActiveComponents()) if (Live(c)) c.EngineTick();
             foreach (Component c in components) if (c is MonoBehaviour && c.m_Started && Live(c)) InvokeMessage(c, "LateUpdate", null, false);
+            foreach (Camera camera in Camera.allCameras) camera.Render();
             RunCoroutines(true);
 
             foreach (KeyValuePair<Object, float> pair in s_ToDestroy.ToArray())

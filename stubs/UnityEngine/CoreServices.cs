@@ -65,7 +65,7 @@ namespace UnityEngine
 
         internal static void Log(string condition, string stackTrace, LogType type)
         {
-            Console.Error.WriteLine("[" + type + "] " + condition);
+            Console.Error.WriteLine("[" + type + "] " + condition + (type == LogType.Exception ? "\n" + stackTrace : ""));
             logMessageReceived?.Invoke(condition, stackTrace, type);
         }
     }

@@ -37,3 +37,33 @@ public class StartTests
         Assert.Equal("Login", SceneManager.GetActiveScene().name);
     }
 }
+
+public class QuitTests
+{
+    [Fact]
+    public void OkOnTheQuitPromptEndsTheProcess()
+    {
+        string game = System.IO.Path.Combine(System.AppContext.BaseDirectory, "Game.dll");
+        var start = new System.Diagnostics.ProcessStartInfo("dotnet", "\"" + game + "\"")
+        {
+            RedirectStandardInput = true,
+            RedirectStandardOutput = true,
+            RedirectStandardError = true,
+        };
+        start.Environment["GAME_DATA_DIR"] = Play.DataDir;
+        using (var process = System.Diagnostics.Process.Start(start))
+        {
+            process.ErrorDataReceived += (s, e) => { };
+            process.BeginErrorReadLine();
+            process.StandardInput.WriteLine("wait 3");
+            process.StandardInput.WriteLine("key Escape");
+            process.StandardInput.WriteLine("wait 0.5");
+            process.StandardInput.WriteLine("show");
+            process.StandardInput.WriteLine("click Canvas/MessageBox(Clone)/BackgroundPanel/YesButton");
+            process.StandardInput.Flush();
+            string shown = process.StandardOutput.ReadToEnd();
+            Assert.True(process.WaitForExit(20000), "the game ends");
+            Assert.Contains("您要退出游戏吗？", shown);
+        }
+    }
+}
