@@ -176,7 +176,7 @@ namespace UnityEngine
             return copy;
         }
 
-        static readonly HashSet<Type> s_EngineBases = new HashSet<Type> { typeof(Object), typeof(Component), typeof(Behaviour), typeof(MonoBehaviour), typeof(GameObject) };
+        static readonly HashSet<Type> s_EngineBases = new HashSet<Type> { typeof(Object), typeof(Component), typeof(Behaviour), typeof(MonoBehaviour), typeof(GameObject), typeof(Transform) };
 
         // Copies what the engine would serialize: engine stand-in state whole, a script's public and [SerializeField] fields.
         static void CopyFields(Object from, Object to, Dictionary<Object, Object> map, bool all)
