@@ -18,6 +18,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
     private readonly Dictionary<string, Sprite> m_SpriteMap = new Dictionary<string, Sprite>();
     public void Initialize()
     {
+        foreach (BundleType bundleType in System.Enum.GetValues(typeof(BundleType))) Initialize(bundleType);
     }
     private void Initialize(BundleType bundleType)
     {
@@ -214,8 +215,8 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
             yield break;
         }
 
-        // The dependency list is stored only the first time; UnloadDependencies removes it again,
-        // so it must be recorded on every load for each later unload to release the dependencies.
+        // The dependency list is stored once per bundle; UnloadDependencies drops it when the bundle
+        // itself is released, so each unload of an overlapping load still releases the dependencies.
         if (!m_Dependencies.ContainsKey(assetBundleName))                                           //若依赖字段中没有指定目标资源包，则加入依赖字典
         {
             m_Dependencies.Add(assetBundleName, dependencies);
@@ -443,7 +444,8 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
             UnloadAssetBundleInternal(dependency);
         }
 
-        m_Dependencies.Remove(assetBundleName);
+        if (!m_LoadedAssetBundles.ContainsKey(assetBundleName))
+            m_Dependencies.Remove(assetBundleName);
     }
 
 

@@ -41,6 +41,18 @@ public class Boot : MonoSingleton<Boot>
 
     void Update()
     {
+        // Five taps within a second open the GM tool (or close it); each tap is forgotten a second later.
+        if (Input.GetMouseButtonDown(0))
+        {
+            m_GmToolOpenCount++;
+            Invoke("CheckGMToolOpen", 1f);
+            if (m_GmToolOpenCount >= 5)
+            {
+                m_GmToolOpenCount = 0;
+                OpenGMTool(true);
+            }
+        }
+
         // Escape is the back key on Android; each press opens a new confirm box.
         if (Input.GetKeyDown(KeyCode.Escape)
             || Input.GetKeyDown(KeyCode.Home))

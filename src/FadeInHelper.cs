@@ -26,6 +26,8 @@ public class FadeInHelper : MonoBehaviour
         helper.m_fDuration = _fDuration;
         helper.m_fDelay = _fDelay;
         helper.InitColor();
+        // OnEnable of a new helper has already played with the default settings; play again with these.
+        helper.Play();
         return helper;
     }
 
@@ -67,6 +69,7 @@ public class FadeInHelper : MonoBehaviour
         for (int i = 0; i < graphics.Length; ++i)
         {
             Color toColor = new Color(graphics[i].color.r, graphics[i].color.g, graphics[i].color.b, 1);
+            DOTween.Kill(graphics[i]);
             graphics[i].DOColor(toColor, m_fDuration).SetDelay(m_fDelay);
         }
     }

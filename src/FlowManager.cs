@@ -220,11 +220,13 @@ public class FlowManager : Singleton<FlowManager>
         if (parentState != null)
         {
             // 親が最上位じゃない場合は再帰的に実行開始する
-            if (parentState != rootState)
+            FlowState activeState = currentState;
+            while (activeState != null && activeState != parentState) activeState = activeState.Parent;
+            if (parentState != rootState && activeState == null)
             {
                 // Ancestors are entered from the outermost inward, so each parent sits in its own
                 // parent's Children before the child attaches. A parent that is already active
-                // goes through the resume path rather than being entered again.
+                // (the current state or one of its ancestors) is left as it is.
                 EnterState(currentState, parentState, userData);
             }
 

@@ -65,6 +65,11 @@ public class FlowState
                 Parent.GetTopState().Leave(this);
             }
 
+            // 現在のステートが自分の子孫なら、自分の子ステートもLeaveする
+            FlowState descendant = prevState;
+            while (descendant != null && descendant.Parent != this) descendant = descendant.Parent;
+            while (descendant != null && GetTopState() != null) GetTopState().Leave(this);
+
             // 1つ前のステートを前の状態にする
             PrevState = prevState;
 

@@ -100,6 +100,10 @@ public class GameBall : MonoBehaviour
     {
         GameModel inst = GameModel.Instance;
 
+        // AUTO_PLAY (GM): the matching button is pressed for the ball once it reaches its beat.
+        if (auto_play && !ball_checked && inst.GetMusicSetting().beat <= GetBallFlyTS())
+            HitCheck(inst.GetMatchActionType(ball_type), m_column, inst.GetTickMS());
+
         if(!ball_checked)
         {
             int ball_fly_ts = GetBallFlyTS();

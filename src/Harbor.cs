@@ -65,6 +65,7 @@ public class Harbor : MonoBehaviour
         CommonToolFunc.AddButtonClick(gameObject, GameButton, OnClick_EnterGame);
         CommonToolFunc.AddButtonClick(gameObject, BTN_RANK, OnEnterRank);
         CommonToolFunc.AddButtonClick(gameObject, GovWebButton, OnEnterGov);
+        CommonToolFunc.AddButtonClick(gameObject, GO_RANK + "/Back", () => Messenger.Broadcast("GAME_LEAVE_RANK"));
         CommonToolFunc.SetGoEnableWithCheck(gameObject, GO_RANK, false);
         CommonToolFunc.SetLabel(gameObject, LB_NAME, LoginModel.Instance.PlayName);
 
@@ -91,6 +92,7 @@ public class Harbor : MonoBehaviour
     }
     void OnLeaveRank()
     {
+        CommonToolFunc.SetGoEnableWithCheck(gameObject, GO_RANK, false);
         CommonToolFunc.SetGoEnableWithCheck(gameObject, GO_HARBOR_HUD, true);
         Camera.main.GetComponent<CameraController>().ExitRank();
     }

@@ -101,7 +101,7 @@ public class HideUITool : MonoSingletonUI<HideUITool>
         // Input is restored every time the object is enabled.
         EnableEventSystem();
     }
-    void OnDiable()
+    void OnDisable()
     {
         EnableEventSystem();
         m_TransiteCamera = false;

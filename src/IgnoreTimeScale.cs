@@ -57,7 +57,8 @@ public class IgnoreTimeScale : MonoBehaviour
         {
             m_fLifeTime = particleCtrl._lifeTime;
             particleCtrl._lifeTime = -1;
-            particleCtrl.CancelInvoke("DoLifeTime");
+            // The controller counts its lifetime in a coroutine, not an Invoke.
+            particleCtrl.StopAllCoroutines();
         }
     }
 

@@ -35,6 +35,7 @@ public class LoginSelectServerInfo : MonoBehaviour
     void OnEnable()
     {
         allServerData.Clear();
+        MonoSingleton<Boot>.GetInstance().StartCoroutine(OnInitServerItem());
     }
 
     void InitEnterState(bool state)
@@ -67,6 +68,7 @@ public class LoginSelectServerInfo : MonoBehaviour
         // This is broadcast even when the query failed. UpdateCurrentServerInfo then finds an
         // empty list and offers a retry.
         Messenger.Broadcast("SERVER_INFO_LOADED");
+        UpdateCurrentServerInfo();
     }
 
     IEnumerator OnGetItemsFromFile()

@@ -215,10 +215,11 @@ public class ObjectManager
     #region Recycle effect, support adding the Recycle Delay.
     public void RecycleEffect(GameObject obj, float fDelayTime)
     {
-        // A positive delay currently does nothing; only a zero or negative delay recycles straight
-        // away.
+        // A positive delay recycles after that many seconds (the Scheduler hosts the wait); a zero
+        // or negative delay recycles straight away.
         if( fDelayTime > 0 )
         {
+            MonoSingleton<Scheduler>.GetInstance().StartCoroutine(OnRecycleEffect(obj, fDelayTime));
         }
         else
         {
@@ -283,7 +284,17 @@ public class ObjectManager
 
     private void AddObjectPollComponet(UnityEngine.Object objPrefab, GameObject obj)
     {
-
+        // The trail and particle settings are read once per prefab, from its first copy.
+        if (!ObjectPoolComponent.s_objTrailComponetProMap.ContainsKey(objPrefab))
+        {
+            ObjectPoolComponent.s_objParticleComponetProMap.Add(objPrefab, ObjectPoolComponent.GetParticlePropertyInfoMap(obj));
+            ObjectPoolComponent.s_objTrailComponetProMap.Add(objPrefab, ObjectPoolComponent.GetTrailPropertyInfoMap(obj));
+        }
+        ObjectPoolComponent poolComponent = obj.GetComponent<ObjectPoolComponent>();
+        if (poolComponent == null)
+            poolComponent = obj.AddComponent<ObjectPoolComponent>();
+        poolComponent.m_ParticleFileMap = ObjectPoolComponent.s_objParticleComponetProMap[objPrefab];
+        poolComponent.m_TrailFileMap = ObjectPoolComponent.s_objTrailComponetProMap[objPrefab];
     }
 
 	// Bullets

@@ -14,7 +14,6 @@ public class Program
     {
         AddScenes();
         AddPrefabs();
-        Player.FrameUpdate += () => { if (Input.GetKeyDown(KeyCode.R)) { var c = Object.FindObjectOfType<ComboboxServerItem>(); System.Console.WriteLine("DBG combo=" + (c!=null) + " lv=" + (c!=null && c.ListView!=null) + " active=" + (c!=null && c.ListView!=null && c.ListView.gameObject.activeSelf) + " count=" + (c!=null && c.ListView!=null ? c.ListView.DataSource.Count : -1) + " toggle=" + (c!=null && c.ToggleButton!=null)); var lvt = typeof(UIWidgets.ListViewCustom<ListViewServerItemComponent, ListViewServerData>); foreach (var f in lvt.GetFields(System.Reflection.BindingFlags.Instance|System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public)) { System.Console.WriteLine("  f " + f.Name + "=" + f.GetValue(c.ListView) + (f.GetValue(c.ListView) is System.Collections.ICollection cc ? " n=" + cc.Count : "")); if (f.Name=="components") foreach (ListViewServerItemComponent k in (System.Collections.IEnumerable)f.GetValue(c.ListView)) System.Console.WriteLine("    k " + k.name + " destroyed=" + (k==null) + " parent=" + (k.transform.parent==null?"none":k.transform.parent.name) + " same=" + object.ReferenceEquals(k.transform.parent, c.ListView.transform) + " samego=" + object.ReferenceEquals(k.transform.parent.gameObject, c.ListView.gameObject) + " pdestroyed=" + (k.transform.parent==null) + " kidsOfParent=" + k.transform.parent.childCount + " act=" + k.gameObject.activeInHierarchy + " txt=" + k.Text.text); } foreach (var x in Resources.FindObjectsOfTypeAll<ListViewServerItemComponent>()) System.Console.WriteLine("  comp " + x.name + " parent=" + (x.transform.parent? x.transform.parent.name : "-") + " txt=" + x.Text.text); foreach (Transform t in c.ListView.transform) { var r = t.GetComponent<ListViewServerItemComponent>(); System.Console.WriteLine("  row " + t.name + " act=" + t.gameObject.activeSelf + " kids=" + t.childCount + " txt=" + (r!=null && r.Text!=null ? r.Text.text + "/" + r.Text.gameObject.name + "/" + (r.Text.transform.parent==t) : "null")); } } };
         Player.Run("Update");
     }
 
@@ -24,8 +23,10 @@ public class Program
         Player.AddScene("Update", () =>
         {
             // Boot: the app root (DontDestroyOnLoad in its Awake), quit prompt, 30 fps. LoginModel.ReturnToLogin
-            // destroys it and reloads "Update", which builds it again. SceneLoadListener rides along to hear every load.
-            Player.AddRoot("Boot", typeof(Boot), typeof(SceneLoadListener));
+            // destroys it and reloads "Update", which builds it again. Riding along on it: SceneLoadListener, to hear
+            // every load, and ClickEffect, the touch feedback of every scene (Boot.Awake's comment); its two effects
+            // are among the cached loads Login's loading bar counts (ResourcesLoadHelper.GetAmount).
+            Player.AddRoot("Boot", typeof(Boot), typeof(SceneLoadListener), typeof(ClickEffect));
             // EventSystem.current: the UI's input.
             Player.AddRoot("EventSystem", typeof(EventSystem), typeof(StandaloneInputModule));
             // Canvas/SceneUI: MonoSingletonUI (ResourcesLoadHelper) and MessageBox.Create("Canvas") need it;
@@ -65,7 +66,7 @@ public class Program
             // ServerList under it; a tap on ServerInfo opens the server list (OpenServerList, wired in the inspector).
             Transform selectServer = login.LoginPanel.transform.Find("SelectServer");
             LoginSelectServerInfo serverInfo = selectServer.gameObject.AddComponent<LoginSelectServerInfo>();
-            selectServer.Find("ServerInfo").GetComponent<Button>().onClick.AddListener(serverInfo.OpenServerList);
+            selectServer.Find("ServerInfo").GetComponent<Button>().onClick.AddVoidPersistentListener(serverInfo.OpenServerList);
 
             // ServerList: LoginServerItem copies its row template (m_CustomObj) once per server.
             Transform serverList = selectServer.Find("ServerList");
@@ -110,13 +111,21 @@ public class Program
             canvas.AddComponent<Harbor>();
             Transform hud = canvas.transform.Find("SceneUI/HarborHud");
             canvas.transform.Find("SceneUI/GameHud").gameObject.SetActive(false);
-            // ShipSelection: the Avatar1..3 buttons of the HUD.
+            // ShipSelection: the Avatar1..3 buttons of the HUD; its Awake sets up Avatar1 only, so the other two
+            // start with "Selected" hidden.
             hud.gameObject.AddComponent<ShipSelection>();
+            hud.Find("Avatar2/Selected").gameObject.SetActive(false);
+            hud.Find("Avatar3/Selected").gameObject.SetActive(false);
             // The ranking (Harbor's GO_RANK): the list whose parent holds RefreshFooter and EmptyTip; m_ItemPrefab
             // is the row prefab it copies.
             Transform rankList = canvas.transform.Find("SpecialUI/HarborHud/RanksPanel/RankList");
+            SetUpList(rankList, new Vector2(800f, 100f), 500f);
             PopBallResultRankListPanel rankPanel = rankList.gameObject.AddComponent<PopBallResultRankListPanel>();
             rankPanel.m_ItemPrefab = Resources.Load<GameObject>("Prefabs/RanksListItem").GetComponent<RanksListItem>();
+            // The ranking's way out: its Back button (Harbor broadcasts GAME_LEAVE_RANK on it).
+            canvas.transform.Find("SpecialUI/HarborHud/RanksPanel/Back").GetComponent<Button>();
+            // SpecialUI holds nothing else: Harbor.ShowAnnounment puts the announcement there when none is there yet.
+            canvas.transform.Find("SpecialUI").gameObject.IsPlaceholder = false;
         });
 
         Player.AddScene("Empty", () =>
@@ -158,8 +167,27 @@ public class Program
                 clips.BallInMotion = "BallIn";
                 clips.BallAway01Motion = "Away01";
                 clips.BallAway02Motion = "Away02";
+                // The ball and the bomb animate on their own animators, whose clips GameBall.Start asks for before it
+                // plays them; it reads 0.6 of the fly-in as 2400 ms of flight, so "BallIn" lasts 4 s.
+                foreach (string model in new[] { "LittleGame_Volleyball", "LittleGame_Bomb" })
+                {
+                    RuntimeAnimatorController controller = go.transform.Find(model).GetComponent<Animator>().runtimeAnimatorController;
+                    controller.GetOrAddClip(clips.BallInMotion).length = 4f;
+                    controller.GetOrAddClip(clips.BallAway01Motion);
+                    controller.GetOrAddClip(clips.BallAway02Motion);
+                }
             });
         }
+
+        // GameShipManager's three ship models: a tap on one plays its trigger through GameShipClick (the trigger set in
+        // the inspector is missing with the art: "Touch" here).
+        foreach (string ship in new[] { "ShipModel/Ship001_Com", "ShipModel/Ship005_Com", "ShipModel/Ship062_Com" })
+            Player.AddPrefab(ship, go => go.AddComponent<GameShipClick>().trigger = "Touch");
+
+        // GameShipManager.BindAnimator: the ships' animator controllers in the harbor (Depot) and in the minigame (PAPAPA).
+        foreach (string ship in new[] { "Depot/Depot_01_ShaoNv01", "Depot/Depot_01_Lady01", "Depot/Depot_01_LuoLi01",
+            "PAPAPA/SNPAPAPA", "PAPAPA/YJPAPAPA", "PAPAPA/LRPAPAPA" })
+            Player.AddAsset("Controller/Hero/" + ship, typeof(RuntimeAnimatorController));
 
         // CameraViewportController.LoadBorderUI: BorderUICamera.Instance is set by the copy's Awake.
         Player.AddPrefab("Prefabs/BorderUI", go => go.AddComponent<BorderUICamera>());
@@ -181,6 +209,20 @@ public class Program
             log.MLogDetailScrollRect = go.transform.Find("LogDetail").gameObject;
             log.MLogDetail = log.MLogDetailScrollRect.transform.Find("Text").GetComponent<Text>();
             log.MDropdownView = go.transform.Find("GmCmdDropdown").GetComponent<Dropdown>();
+            // The panel's calls set in the inspector: its buttons, the Error/Warning/Log filters (on: shown) and the picker.
+            foreach (var call in new (string, UnityEngine.Events.UnityAction)[] { ("SendButton", log.OnSendGmClick),
+                ("RefreshButton", log.OnButtonRefreshLog), ("ClearButton", log.OnButtonClearLog), ("CloseButton", log.OnButtonClose),
+                ("LogDetail/CloseButton", log.CloseLogDetailView) })
+                go.transform.Find(call.Item1).GetComponent<Button>().onClick.AddVoidPersistentListener(call.Item2);
+            foreach (var call in new (string, UnityEngine.Events.UnityAction)[] { ("ErrorToggle", log.OnErrorToggle),
+                ("WarningToggle", log.OnWaningToggle), ("LogToggle", log.OnDebugLogToggle) })
+            {
+                Toggle filter = go.transform.Find(call.Item1).GetComponent<Toggle>();
+                filter.isOn = true;
+                filter.onValueChanged.AddVoidPersistentListener(call.Item2);
+            }
+            log.MDropdownView.onValueChanged.AddVoidPersistentListener(log.OnDropdownValueChanged);
+            SetUpList(go.transform.Find("CommandList"), new Vector2(300f, 60f), 600f);
             go.transform.Find("CommandList/ContentPanel/LayoutPanel/Item").gameObject.AddComponent<GMCommandItemPanel>();
             go.transform.Find("CommandList").gameObject.AddComponent<GMCommandListPanel>();
         });
@@ -199,6 +241,21 @@ public class Program
         canvas.transform.Find("GlobalUI");
         canvas.transform.Find("SpecialUI");
         return canvas;
+    }
+
+    // The inspector settings ListPanel and RankListPanelEx read: a vertical ScrollRect over "ContentPanel", whose
+    // "LayoutPanel" grid has rows of the cell's size in a window of the given height. The content hangs from the
+    // window's top edge (their scroll position 0 is the first row at the top).
+    static void SetUpList(Transform list, Vector2 cell, float height)
+    {
+        ScrollRect scroll = list.GetComponent<ScrollRect>();
+        scroll.horizontal = false;
+        scroll.content = (RectTransform)list.Find("ContentPanel");
+        scroll.content.anchorMin = scroll.content.anchorMax = scroll.content.pivot = new Vector2(0.5f, 1f);
+        ((RectTransform)list).sizeDelta = new Vector2(cell.x, height);
+        RectTransform layout = (RectTransform)list.Find("ContentPanel/LayoutPanel");
+        layout.sizeDelta = new Vector2(cell.x, height);
+        layout.GetComponent<GridLayoutGroup>().cellSize = cell;
     }
 
     static Camera AddCamera(string name)

@@ -280,8 +280,8 @@ public class ResourcesHelper
 	public static string GetShipHeadNameByID(int shipid  )
 	{
 		var ship = ShipDataReader.Instance.GetData (shipid, true);
-		// Unknown ids produce a "_Head" name from the id formatted with "001".
-		if(ship == null ) return "Ship" + shipid.ToString("001")+"_Head";
+		// Unknown ids produce a "_Head" name from the id formatted with "000", e.g. "Ship007_Head".
+		if(ship == null ) return "Ship" + shipid.ToString("000")+"_Head";
 		string shipmodels_head;
 		shipmodels_head = ship.shipmodels_head;
 		return shipmodels_head;

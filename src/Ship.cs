@@ -329,8 +329,8 @@ public class Ship {
 
 	//是否是大破状态
 	public bool IsBroken() {
-		// Relies on ShipHealth being ordered so that CRITICAL and everything worse compare greater
-		// or equal.
+		// Relies on ShipHealth being ordered so that HeavyDamage (大破) and everything worse compare
+		// greater or equal.
 		return GetHealth() >= ShipHealth.HeavyDamage;
 	}
 	

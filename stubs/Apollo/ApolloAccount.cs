@@ -79,6 +79,12 @@ namespace Apollo
         public event AccountLoginHandler LoginEvent;
         public event AccountLogoutHandler LogoutEvent;
 
+        /// <summary>
+        /// For tests only: the result the next sign-in ends with (the platform's cancel, time-out
+        /// or network error), then back to Success. The program never sets it.
+        /// </summary>
+        internal static ApolloResult s_NextLoginResult = ApolloResult.Success;
+
         internal static string DefaultOpenId()
         {
             string openId = Environment.GetEnvironmentVariable("GAME_OPENID");
@@ -99,8 +105,19 @@ namespace Apollo
         /// </summary>
         public void Login(ApolloPlatform platform)
         {
+            ApolloResult result = s_NextLoginResult;
+            s_NextLoginResult = ApolloResult.Success;
             ApolloLoop.Post(() =>
             {
+                if (result != ApolloResult.Success)
+                {
+                    AccountLoginHandler failed = LoginEvent;
+                    if (failed != null)
+                    {
+                        failed(result, new ApolloAccountInfo());
+                    }
+                    return;
+                }
                 ApolloAccountInfo info = new ApolloAccountInfo();
                 info.Platform = platform;
                 info.OpenId = DefaultOpenId();

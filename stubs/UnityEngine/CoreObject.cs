@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (not the real one): objects, destruction and copying. Holds state, draws nothing.
 using System;
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
@@ -88,10 +89,11 @@ namespace UnityEngine
             return result;
         }
 
+        // The loaded scene's objects come before the DontDestroyOnLoad ones (as the hierarchy lists the two scenes).
         public static Object[] FindObjectsOfType(Type type)
         {
             List<Object> found = new List<Object>();
-            foreach (GameObject go in Player.AllSceneObjects())
+            foreach (GameObject go in Player.AllSceneObjects().OrderBy(g => g.transform.root.gameObject.m_DontDestroy))
             {
                 if (!go.activeInHierarchy) continue;
                 if (type.IsAssignableFrom(typeof(GameObject))) { found.Add(go); continue; }
@@ -212,6 +214,8 @@ namespace UnityEngine
             }
             Type type = value.GetType();
             if (type.IsValueType || value is string || depth > 4) return value;
+            if (value is Events.UnityEventBase unityEvent)
+                return unityEvent.CopyPersistent(o => map != null && map.TryGetValue(o, out Object m) ? m : o);
             if (type.Namespace == "UnityEngine.Events") return Activator.CreateInstance(type);
             if (value is Array array)
             {

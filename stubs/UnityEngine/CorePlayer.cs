@@ -19,6 +19,7 @@ namespace UnityEngine
         static readonly ConcurrentQueue<string> s_Commands = new ConcurrentQueue<string>();
         static readonly HashSet<string> s_GameTypesInEngineNamespace = new HashSet<string> { "TextX", "WWWImage" };
         static readonly Dictionary<string, Action<GameObject>> s_Prefabs = new Dictionary<string, Action<GameObject>>();
+        static readonly Dictionary<string, Type> s_AssetTypes = new Dictionary<string, Type>();
         static bool s_Building;
         static int s_SceneHandle;
         static string s_PendingScene;
@@ -46,6 +47,15 @@ namespace UnityEngine
 
         // The host's part for assets: which of the game's components a prefab in Resources holds.
         public static void AddPrefab(string path, Action<GameObject> build) { s_Prefabs[path] = build; }
+
+        // The host's part for assets other than prefabs: the type of the asset at a Resources path (such as an animator controller).
+        public static void AddAsset(string path, Type type) { s_AssetTypes[path] = type; }
+
+        internal static Type AssetType(string path)
+        {
+            Type type;
+            return s_AssetTypes.TryGetValue(path, out type) ? type : null;
+        }
 
         internal static void BuildPrefab(string path, GameObject placeholder)
         {
@@ -337,8 +347,8 @@ namespace UnityEngine
         // Steps frames of the given length until the game time has gone on by seconds (tests drive the player through this).
         public static void Run(float seconds, float dt = 1f / 30f, bool realTime = false)
         {
-            float end = Time.time + seconds;
-            while (Time.time < end && !s_Quit)
+            float end = Time.unscaledTime + seconds;
+            while (Time.unscaledTime < end && !s_Quit)
             {
                 Step(dt);
                 if (realTime) Thread.Sleep(TimeSpan.FromSeconds(dt));
@@ -430,6 +440,7 @@ namespace UnityEngine
             string line;
             while (s_Commands.TryDequeue(out line)) { }
             s_WaitUntil = 0;
+            Time.timeScale = 1f;
             Input.Clear();
         }
     }

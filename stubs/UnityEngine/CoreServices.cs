@@ -131,18 +131,25 @@ namespace UnityEngine
         static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
 
         // Art is missing: a prefab (or any asset) loads as a blank placeholder of the asked type.
-        public static Object Load(string path) { return Load(path, typeof(GameObject)); }
+        public static Object Load(string path) { return Load(path, typeof(Object)); }
 
         public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
 
         public static Object Load(string path, Type systemTypeInstance)
         {
             if (string.IsNullOrEmpty(path) || Path.HasExtension(path)) return null;
+            Type assetType = Player.AssetType(path);
+            if (assetType != null && !typeof(Component).IsAssignableFrom(systemTypeInstance))
+            {
+                if (!systemTypeInstance.IsAssignableFrom(assetType)) return null;
+                systemTypeInstance = assetType;
+            }
+            if (systemTypeInstance == typeof(Object)) systemTypeInstance = typeof(GameObject);
             string key = systemTypeInstance.FullName + ":" + path;
             Object asset;
             if (s_Loaded.TryGetValue(key, out asset) && asset) return asset;
             string name = Path.GetFileName(path);
-            if (systemTypeInstance == typeof(GameObject) || systemTypeInstance == typeof(Object))
+            if (systemTypeInstance == typeof(GameObject))
             {
                 GameObject go = Player.NewPlaceholder(name);
                 Player.RemoveRoot(go);

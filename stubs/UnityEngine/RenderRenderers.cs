@@ -166,11 +166,86 @@ namespace UnityEngine
         public Color color { get { return m_Color; } set { m_Color = value; } }
     }
 
+    // Colliders get the pointer's messages as the engine sends them: OnMouseDown to the nearest enabled collider under the
+    // pointer (seen by the main camera) when the button goes down, OnMouseDrag to it while the button is held, OnMouseUp
+    // on release and OnMouseUpAsButton when released over it. The shape is missing with the art: each collider is a unit
+    // box about its transform, turned and scaled with it (the size of a new box collider).
     public class Collider : Component
     {
+        static int s_Frame = -1;
+        static Collider s_Pressed;
         bool m_Enabled = true;
 
         public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
+
+        internal override void EngineTick()
+        {
+            if (s_Frame == Time.frameCount) return;
+            s_Frame = Time.frameCount;
+            if (Input.GetMouseButtonDown(0))
+            {
+                s_Pressed = UnderPointer();
+                if (s_Pressed != null) s_Pressed.gameObject.SendMessage("OnMouseDown", null, SendMessageOptions.DontRequireReceiver);
+            }
+            else if (s_Pressed != null && !s_Pressed.m_Destroyed)
+            {
+                if (Input.GetMouseButton(0)) s_Pressed.gameObject.SendMessage("OnMouseDrag", null, SendMessageOptions.DontRequireReceiver);
+                else if (Input.GetMouseButtonUp(0))
+                {
+                    Collider pressed = s_Pressed;
+                    s_Pressed = null;
+                    pressed.gameObject.SendMessage("OnMouseUp", null, SendMessageOptions.DontRequireReceiver);
+                    if (UnderPointer() == pressed) pressed.gameObject.SendMessage("OnMouseUpAsButton", null, SendMessageOptions.DontRequireReceiver);
+                }
+            }
+        }
+
+        static Collider UnderPointer()
+        {
+            Camera cam = Camera.main;
+            if (cam == null) return null;
+            Vector3 screen = Input.mousePosition;
+            Vector3 near = cam.ScreenToWorldPoint(new Vector3(screen.x, screen.y, cam.nearClipPlane));
+            Vector3 far = cam.ScreenToWorldPoint(new Vector3(screen.x, screen.y, cam.farClipPlane));
+            Collider best = null;
+            float bestT = float.MaxValue;
+            foreach (GameObject go in Player.AllSceneObjects())
+            {
+                if (!go.activeInHierarchy || (cam.cullingMask & (1 << go.layer)) == 0) continue;
+                foreach (Collider c in go.GetComponents<Collider>())
+                {
+                    if (!c.m_Enabled) continue;
+                    float t;
+                    Vector3 from = c.transform.InverseTransformPoint(near);
+                    if (HitsUnitBox(from, c.transform.InverseTransformPoint(far) - from, out t) && t < bestT)
+                    {
+                        best = c;
+                        bestT = t;
+                    }
+                }
+            }
+            return best;
+        }
+
+        // Where the segment from + t * along (t in 0..1) first enters the box -0.5..0.5 on each axis.
+        static bool HitsUnitBox(Vector3 from, Vector3 along, out float t)
+        {
+            float[] o = { from.x, from.y, from.z }, d = { along.x, along.y, along.z };
+            float enter = 0f, exit = 1f;
+            for (int i = 0; i < 3; i++)
+            {
+                if (Math.Abs(d[i]) < 1e-9f)
+                {
+                    if (o[i] < -0.5f || o[i] > 0.5f) { t = 0f; return false; }
+                    continue;
+                }
+                float a = (-0.5f - o[i]) / d[i], b = (0.5f - o[i]) / d[i];
+                enter = Math.Max(enter, Math.Min(a, b));
+                exit = Math.Min(exit, Math.Max(a, b));
+            }
+            t = enter;
+            return enter <= exit;
+        }
     }
 
     // A particle system plays on creation (play on awake) and its time advances with the frame while it plays.

@@ -29,10 +29,10 @@ static class Play
     // Runs frames until the condition holds, failing after the given game seconds.
     public static void Until(Func<bool> condition, float seconds = 10f, bool realTime = false)
     {
-        float end = Time.time + seconds;
+        float end = Time.unscaledTime + seconds;
         while (!condition())
         {
-            Assert.True(Time.time < end, "timed out");
+            Assert.True(Time.unscaledTime < end, "timed out");
             Player.Run(1f / 30f, 1f / 30f, realTime);
         }
     }

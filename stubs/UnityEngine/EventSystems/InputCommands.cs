@@ -116,7 +116,7 @@ namespace UnityEngine.EventSystems
             field.onEndEdit.Invoke(field.text);
         }
 
-        // show: the active UI in hierarchy order, one a line, then "--":
+        // show: the active UI in hierarchy order, one a line, then "--" (paths name the k-th of same-named siblings NAME#k):
         // "PATH: TEXT" for a Text with text, "PATH [button]", "PATH [toggle on|off]", "PATH [input]: TEXT"
         // (" disabled" after the kind when the control cannot be used).
         static void Show()
@@ -139,8 +139,44 @@ namespace UnityEngine.EventSystems
                 else if (control is InputField field)
                     Console.WriteLine(path + " [input" + off + "]" + (field.text.Length > 0 ? ": " + OneLine(field.text) : ""));
             }
-            foreach (Transform child in t.m_Children.ToArray())
-                if (!child.m_Destroyed) ShowTree(child, path + "/" + child.name);
+            Transform[] children = t.m_Children.ToArray();
+            for (int i = 0; i < children.Length; i++)
+                if (!children[i].m_Destroyed) ShowTree(children[i], path + "/" + ShownName(children, i));
+        }
+
+        // A child's name in a path; the k-th of siblings sharing a name (k > 1) is "NAME#k", as Target reads it.
+        static string ShownName(Transform[] siblings, int index)
+        {
+            int k = 1;
+            for (int i = 0; i < index; i++)
+                if (!siblings[i].m_Destroyed && siblings[i].name == siblings[index].name) k++;
+            return k > 1 ? siblings[index].name + "#" + k : siblings[index].name;
+        }
+
+        // The object at a path whose parts may be "NAME#k" (the k-th child of that name).
+        static GameObject FindShown(string path)
+        {
+            if (path.IndexOf('#') < 0) return GameObject.Find(path);
+            string[] parts = path.Split('/');
+            foreach (GameObject root in Player.RootObjects)
+            {
+                if (root.name != parts[0]) continue;
+                Transform t = root.transform;
+                for (int p = 1; p < parts.Length && t != null; p++)
+                {
+                    int hash = parts[p].LastIndexOf('#');
+                    int k;
+                    string name = parts[p];
+                    if (hash < 0 || !int.TryParse(parts[p].Substring(hash + 1), out k)) k = 1;
+                    else name = parts[p].Substring(0, hash);
+                    Transform next = null;
+                    foreach (Transform child in t.m_Children)
+                        if (!child.m_Destroyed && child.name == name && --k == 0) { next = child; break; }
+                    t = next;
+                }
+                if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
+            }
+            return null;
         }
 
         static string OneLine(string s) { return s.Replace("\r\n", "\\n").Replace("\n", "\\n").Replace("\r", "\\n"); }
@@ -148,7 +184,7 @@ namespace UnityEngine.EventSystems
         // The active object at the path, or null after an error line.
         static GameObject Target(string verb, string path)
         {
-            GameObject go = string.IsNullOrEmpty(path) ? null : GameObject.Find(path);
+            GameObject go = string.IsNullOrEmpty(path) ? null : FindShown(path);
             if (go == null)
             {
                 Console.WriteLine(verb + ": no active object at " + path);

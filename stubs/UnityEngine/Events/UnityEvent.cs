@@ -15,6 +15,24 @@ namespace UnityEngine.Events
     {
         private readonly List<Delegate> m_Listeners = new List<Delegate>();
 
+        // Calls set in the inspector (a method of an object, taking no argument): they run before the runtime
+        // listeners, and Instantiate gives the copy them, bound to the copied objects.
+        private readonly List<UnityAction> m_PersistentCalls = new List<UnityAction>();
+
+        internal void AddVoidPersistentListener(UnityAction call)
+        {
+            if (call != null && call.Target is Object) m_PersistentCalls.Add(call);
+        }
+
+        // The event of an instantiated copy: no runtime listeners, the persistent calls on the mapped targets.
+        internal UnityEventBase CopyPersistent(Func<Object, Object> map)
+        {
+            UnityEventBase copy = (UnityEventBase)Activator.CreateInstance(GetType());
+            foreach (UnityAction call in m_PersistentCalls)
+                copy.m_PersistentCalls.Add((UnityAction)Delegate.CreateDelegate(typeof(UnityAction), map((Object)call.Target), call.Method));
+            return copy;
+        }
+
         internal void Add(Delegate listener)
         {
             if (listener != null) m_Listeners.Add(listener);
@@ -30,6 +48,7 @@ namespace UnityEngine.Events
 
         internal void Call(Action<Delegate> invoke)
         {
+            foreach (UnityAction call in m_PersistentCalls.ToArray()) call();
             // A copy: listeners may add or remove listeners while the event runs.
             foreach (Delegate listener in m_Listeners.ToArray()) invoke(listener);
         }

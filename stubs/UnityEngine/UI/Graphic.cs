@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (not the real one): UI graphics. They hold state and build their vertices; nothing is drawn.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
@@ -141,6 +142,33 @@ namespace UnityEngine.UI
             vh.FillMesh(m);
         }
 
+        // The vertices last built, as a renderer would get them.
+        internal IList<UIVertex> Vertices { get { return m_Built.AsReadOnly(); } }
+
+        // A graphic written for the older Mesh form (it overrides OnPopulateMesh(Mesh)) is built through that form.
+        bool FillsMesh
+        {
+            get { return GetType().GetMethod("OnPopulateMesh", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Mesh) }, null).DeclaringType != typeof(Graphic); }
+        }
+
+        // The mesh's quads (four vertices each) in the graphic's colour.
+        void FromMesh(Mesh mesh, VertexHelper vh)
+        {
+            UIVertex v = UIVertex.simpleVert;
+            v.color = color;
+            Vector3[] positions = mesh.vertices;
+            for (int i = 0; i < positions.Length; i++)
+            {
+                v.position = positions[i];
+                vh.AddVert(v);
+                if (i % 4 == 3)
+                {
+                    vh.AddTriangle(i - 3, i - 2, i - 1);
+                    vh.AddTriangle(i - 1, i, i - 3);
+                }
+            }
+        }
+
         // A script's error while building is logged, as the engine logs it, and the frame goes on.
         internal override void EngineTick()
         {
@@ -149,7 +177,13 @@ namespace UnityEngine.UI
             VertexHelper vh = new VertexHelper();
             try
             {
-                OnPopulateMesh(vh);
+                if (FillsMesh)
+                {
+                    Mesh mesh = new Mesh();
+                    OnPopulateMesh(mesh);
+                    FromMesh(mesh, vh);
+                }
+                else OnPopulateMesh(vh);
                 foreach (IMeshModifier modifier in UIEngine.All<IMeshModifier>(gameObject))
                 {
                     if (modifier is Behaviour b && !b.enabled) continue;
