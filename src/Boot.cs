@@ -41,7 +41,7 @@ public class Boot : MonoSingleton<Boot>
 
     void Update()
     {
-        // Five taps within a second open the GM tool (or close it); each tap is forgotten a second later.
+        // Five taps within a second open the GM tool (its Close button hides it); each tap is forgotten a second later.
         if (Input.GetMouseButtonDown(0))
         {
             m_GmToolOpenCount++;
@@ -49,7 +49,7 @@ public class Boot : MonoSingleton<Boot>
             if (m_GmToolOpenCount >= 5)
             {
                 m_GmToolOpenCount = 0;
-                OpenGMTool(true);
+                OpenGMTool(false);
             }
         }
 

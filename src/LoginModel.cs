@@ -122,12 +122,13 @@ public class LoginModel : Singleton<LoginModel>
     public static void ReturnToLogin()
     {
         Singleton<DebugFileLog>.Instance.Log("LogOut...", true);
+        // The network layer's coroutines run on Boot: stopped before Boot goes, so that stopping them does not make a new Boot.
+        Singleton<NetworkLayer>.GetInstance().CleanUp();
         if (Assets.Scripts.Common.MonoSingleton<Boot>.GetInstance() != null)
             UnityEngine.Object.DestroyImmediate(Assets.Scripts.Common.MonoSingleton<Boot>.GetInstance().gameObject);
 
         Singleton<DebugFileLog>.GetInstance().Close();
 
-        Singleton<NetworkLayer>.GetInstance().CleanUp();
         Singleton<NetworkLayer>.GetInstance().DisConnect();
 
         // Clears every Messenger listener so handlers from this session do not fire after the

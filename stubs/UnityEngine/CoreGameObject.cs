@@ -26,8 +26,7 @@ namespace UnityEngine
         {
             foreach (Type t in components)
             {
-                if (typeof(Transform).IsAssignableFrom(t)) ReplaceTransform(t);
-                else CreateComponent(t);
+                AddComponent(t);
             }
             Player.AddRoot(this);
             Player.RefreshActive(this);

@@ -14,6 +14,7 @@ public class ConsoleTests
     const string Rows = Tool + "/CommandList/ContentPanel/LayoutPanel";
     const string Box = "Canvas/MessageBox(Clone)";
     const string Toast = "Canvas/LightMessageBox(Clone)";
+    const string Hud = "Canvas/SceneUI/HarborHud";
 
     // A typed command, then the frames its touch lasts.
     static void Command(string line)
@@ -25,8 +26,8 @@ public class ConsoleTests
     // The program as after a return to login (no connection, fresh singletons), started again.
     static void Restart()
     {
-        LoginModel.ReturnToLogin();
         Play.Start();
+        LoginModel.ReturnToLogin();
         Play.Until(() => SceneManager.GetActiveScene().name == "Login");
     }
 
@@ -41,6 +42,33 @@ public class ConsoleTests
     {
         Command("type " + Tool + "/GmCmdField " + text);
         Command("click " + Tool + "/SendButton");
+    }
+
+    static string ReadLog(string prefix)
+    {
+        string path = Path.Combine(Play.DataDir, "Log", prefix + DateTime.Now.ToString("yyyy-MM-dd") + ".log");
+        using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            return reader.ReadToEnd();
+    }
+
+    // The network fixer's reconnect tries so far, as the day's log file has them.
+    static int Tries()
+    {
+        return ReadLog("FLEET_").Split("Try Begin,Count").Length - 1;
+    }
+
+    // The path of the log row showing text (the k-th row is "Item(Clone)#k").
+    static string LogRow(string text)
+    {
+        int k = 0;
+        foreach (Transform row in GameObject.Find(Tool + "/ListViewVariableHeight").transform)
+        {
+            if (row.name != "Item(Clone)") continue;
+            k++;
+            if (row.gameObject.activeSelf && row.Find("Text").GetComponent<Text>().text == text)
+                return Tool + "/ListViewVariableHeight/Item(Clone)" + (k > 1 ? "#" + k : "");
+        }
+        return null;
     }
 
     // The texts of the log list's shown rows.
@@ -100,6 +128,11 @@ public class ConsoleTests
             Assert.Equal("清除通知", rows.GetChild(0).Find("Text").GetComponent<Text>().text);
             Assert.Equal("最高分设为5000", rows.GetChild(8).Find("Text").GetComponent<Text>().text);
 
+            // The picker puts a config command in the send box.
+            Command("click " + Tool + "/GmCmdDropdown");
+            Command("click " + Tool + "/GmCmdDropdown/Dropdown List/Item 4");
+            Assert.Equal("kick -10010", GameObject.Find(Tool + "/GmCmdField").GetComponent<InputField>().text);
+
             // SERVER points the client at the server; sign in and enter the game.
             Send("SERVER 127.0.0.1:" + server.Port);
             Command("click " + Tool + "/CloseButton");
@@ -108,29 +141,44 @@ public class ConsoleTests
                 Command("click Canvas/SceneUI/LoginPanel/LoginGroup/QQPlatform");
             Play.Until(() => GameObject.Find("Canvas/SceneUI/LoginPanel/SelectServer/EnterGame") != null);
             Command("click Canvas/SceneUI/LoginPanel/SelectServer/EnterGame");
-            Play.Until(() => Singleton<NetworkLayer>.Instance.IsNetworkOK(), 10f, true);
-            Player.Run(3f, 1f / 30f, true);
+            Play.Until(() => Play.Text(Hud + "/Score/Score") == "0" && GameObject.Find("LoginCanvas") == null, 60f, true);
+
+            // The built-in "清除通知" resets the announcement's "don't show today" choice.
+            string dontShow = AnnouncementAfterLogin.GetToggleString(AnnouncementAfterLogin.LOGIN_ANNOUNCEMENT_TYPE.AFTER_LOGIN);
+            PlayerPrefs.SetString(dontShow, "1");
+            OpenConsole();
+            Command("click " + Rows + "/Item");
+            Assert.False(PlayerPrefs.HasKey(dontShow));
 
             // A config command and a typed pair (';' splits it into two requests): the server's replies show.
-            OpenConsole();
             Command("click " + Rows + "/Item(Clone)#8");
-            Play.Until(() => Singleton<GameModel>.Instance.max_score == 5000, 5f, true);
+            Play.Until(() => Play.Text(Hud + "/Score/Score") == "5000", 5f, true);
             Send("score 6000;bogus");
             Play.Until(() => Play.Text(Box + "/bgImage/infoText") == "未知的GM命令: bogus", 5f, true);
-            Assert.Equal(6000, Singleton<GameModel>.Instance.max_score);
+            Assert.Equal("6000", Play.Text(Hud + "/Score/Score"));
 
             // AUTO_PLAY flips the minigame's auto play; NET_FAIL makes the link reconnect.
             bool autoPlay = GameBall.auto_play;
             Send("AUTO_PLAY");
             Assert.NotEqual(autoPlay, GameBall.auto_play);
             Send("AUTO_PLAY");
+            int tries = Tries();
             Send("NET_FAIL");
-            Assert.False(Singleton<NetworkLayer>.Instance.IsNetworkOK());
-            Play.Until(() => Singleton<NetworkLayer>.Instance.IsNetworkOK(), 10f, true);
+            Play.Until(() => Tries() == tries + 1 && Singleton<NetworkLayer>.Instance.IsNetworkOK(), 10f, true);
+            Send("CLEAR_SERVER");
+            Assert.Equal("", PlayerPrefs.GetString("PAPAPA_SERVER"));
+
+            // Back to login from the game: the log keeps each line once.
+            LoginModel.ReturnToLogin();
+            Player.Step();
+            Play.Until(() => SceneManager.GetActiveScene().name == "Login");
+            UnityEngine.Debug.Log("一次");
+            Assert.Single(Singleton<DebugLog>.Instance.GetLogs(), l => l.condition == "一次");
         }
         finally
         {
             server.Stop();
+            PlayerPrefs.DeleteKey("PAPAPA_SERVER");
         }
     }
 
@@ -151,9 +199,9 @@ public class ConsoleTests
         Command("click " + Tool + "/LogToggle");
         Assert.Empty(LogRows());
 
-        // The error row alone: a tap on it shows its stack trace.
+        // A tap on a row shows its stack trace.
         Command("click " + Tool + "/ErrorToggle");
-        Command("click " + Tool + "/ListViewVariableHeight/Item(Clone)");
+        Command("click " + LogRow("错误一"));
         Assert.Contains(nameof(LogPanelFiltersClearsAndShowsARowsStackTrace), Play.Text(Tool + "/LogDetail/Text"));
 
         Command("click " + Tool + "/ClearButton");
@@ -171,10 +219,17 @@ public class ConsoleTests
         Assert.Equal("line 1", logs[0].condition);
         Assert.Equal("line 500", logs[499].condition);
 
-        string day = DateTime.Now.ToString("yyyy-MM-dd");
-        foreach (string prefix in new[] { "FLEET_", "FLEET_ERROR_", "FLEET_COMBAT_", "FLEET_RESOURCECHECKER_" })
-            Assert.True(File.Exists(Path.Combine(Play.DataDir, "Log", prefix + day + ".log")), prefix);
-        using (StreamReader reader = new StreamReader(new FileStream(Path.Combine(Play.DataDir, "Log", "FLEET_" + day + ".log"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-            Assert.Contains("]line 500", reader.ReadToEnd());
+        foreach (string prefix in new[] { "FLEET_ERROR_", "FLEET_COMBAT_", "FLEET_RESOURCECHECKER_" })
+            Assert.NotNull(ReadLog(prefix));
+        Assert.Contains("]line 500", ReadLog("FLEET_"));
+
+        // DebugPanel lists them when it shows.
+        GameObject panel = Player.AddRoot("DebugPanel", typeof(UIWidgets.ListView));
+        UIWidgets.ListViewStringComponent row = panel.transform.Find("Item").gameObject.AddComponent<UIWidgets.ListViewStringComponent>();
+        row.Text = row.transform.Find("Text").GetComponent<Text>();
+        panel.GetComponent<UIWidgets.ListView>().DefaultItem = row;
+        panel.AddComponent<DebugPanel>();
+        Player.Step();
+        Assert.Equal("line 500", panel.transform.GetChild(panel.transform.childCount - 1).Find("Text").GetComponent<Text>().text);
     }
 }

@@ -101,12 +101,12 @@ public class EffectsTests
         ParticleController.AddController(fx, 1f, 1f);
         fx.AddComponent<IgnoreTimeScale>();
         Time.timeScale = 2f;
-        Player.Run(1.4f, 1f / 30f); // 0.7 s of real time
+        Player.Run(0.7f);
         ParticleSystem ps = fx.GetComponent<ParticleSystem>();
         Assert.True(fx != null, "the lifetime counts real seconds");
         Assert.Equal(0.7f, ps.time, 1);
         Assert.Equal(10f, fx.GetComponent<TrailRenderer>().time);
-        Player.Run(0.8f, 1f / 30f);
+        Player.Run(0.4f);
         Assert.True(fx == null);
         Time.timeScale = 1f;
     }
@@ -284,8 +284,7 @@ public class EffectsTests
 
         Animator eyes = Fx.Make("Eyes", typeof(Animator), typeof(Blink)).GetComponent<Animator>();
         UnityEngine.Random.seed = 3;
-        string state = eyes.GetCurrentAnimatorStateInfo(0).IsName("blink") ? "blink" : "idle";
-        Assert.Equal("idle", state);
+        Assert.False(eyes.GetCurrentAnimatorStateInfo(0).IsName("blink"));
         Player.Run(40f, 0.1f);
         Assert.True(eyes.GetCurrentAnimatorStateInfo(0).IsName("blink"));
     }

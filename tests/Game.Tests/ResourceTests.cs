@@ -17,10 +17,12 @@ public class ResourceTests
         Assert.Null(resources.LoadPrefab("Panel"));
         Assert.Null(resources.LoadResource(""));
 
-        GameObject head = null;
+        GameObject ship = null, head = null;
+        ResourcesHelper.LoadShipModelAsync(1001, true, go => ship = go);
+        Assert.Equal("Ship001_Broken(Clone)", ship.name);
+        Assert.NotNull(ship.GetComponent<OutlineObject>());
         ResourcesHelper.LoadShipHeadModelAsync(7, go => head = go);
         Assert.Equal("Ship007_Head(Clone)", head.name);
-        Assert.NotNull(head.GetComponent<OutlineObject>());
 
         Assert.Same(ResourcesLoadHelper.Load("Prefabs/NetworkMask"), ResourcesLoadHelper.Load("Prefabs/NetworkMask"));
         ResourcesLoadHelper.Instance.Clear();
@@ -81,9 +83,9 @@ public class ResourceTests
     {
         Play.Start();
         // The ship model manifest says ship001 needs ship_tex; the bundles themselves are missing art (blank).
-        string dir = Path.Combine(Application.streamingAssetsPath, "ABSPackage", "ShipModels");
-        Directory.CreateDirectory(dir);
-        File.WriteAllText(Path.Combine(dir, "ShipModels.manifest"), "ManifestFileVersion: 0\nAssetBundleManifest:\n  AssetBundleInfos:\n" +
+        string manifest = Path.Combine(Application.streamingAssetsPath, "ABSPackage", "ShipModels", "ShipModels.manifest");
+        Directory.CreateDirectory(Path.GetDirectoryName(manifest));
+        File.WriteAllText(manifest, "ManifestFileVersion: 0\nAssetBundleManifest:\n  AssetBundleInfos:\n" +
             "    Info_0:\n      Name: ship001.unity3d\n      Dependencies:\n        Dependency_0: ship_tex.unity3d\n" +
             "    Info_1:\n      Name: ship_tex.unity3d\n      Dependencies: {}\n");
         try
@@ -112,7 +114,7 @@ public class ResourceTests
         }
         finally
         {
-            Directory.Delete(Path.Combine(Application.streamingAssetsPath, "ABSPackage"), true);
+            File.Delete(manifest);
         }
     }
 }

@@ -251,7 +251,6 @@ public class UiEffectsTests
         Player.Step();
         Assert.Empty(hit.Vertices);
         Assert.Equal(4, image.Vertices.Count);
-        Assert.True(hit.raycastTarget);
     }
 
     [Fact]

@@ -116,4 +116,20 @@ public class WidgetTests
         Assert.Equal("row8", layout.GetChild(5).Find("Text").GetComponent<Text>().text);
         Assert.Equal(-150f, layout.anchoredPosition.y);
     }
+
+    [Fact]
+    public void UiRootsAndSortLayersOrderThePanels()
+    {
+        Play.Start();
+        Play.Until(() => GameObject.Find("Canvas/SceneUI/LoginPanel") != null);
+        Transform loginPanel = GameObject.Find("Canvas/SceneUI/LoginPanel").transform;
+        Assert.Equal(loginPanel.parent, UIRoot.SceneUIRoot);
+        Assert.Equal(100, UIHelper.SceneUI.GetComponent<Canvas>().sortingOrder);
+        Assert.Equal(200, UIHelper.GlobalUI.GetComponent<Canvas>().sortingOrder);
+        Assert.Equal(300, UIHelper.SpecialUI.GetComponent<Canvas>().sortingOrder);
+
+        // Each panel of a layer sorts 10 above the one before it.
+        Assets.Scripts.Common.MonoSingleton<UISortLayerManager>.Instance.Reset();
+        Assert.Equal(100 + 10 * (loginPanel.GetSiblingIndex() + 1), loginPanel.GetComponent<Canvas>().sortingOrder);
+    }
 }

@@ -146,9 +146,20 @@ namespace UnityEngine.UI
         internal IList<UIVertex> Vertices { get { return m_Built.AsReadOnly(); } }
 
         // A graphic written for the older Mesh form (it overrides OnPopulateMesh(Mesh)) is built through that form.
+        static readonly Dictionary<Type, bool> s_FillsMesh = new Dictionary<Type, bool>();
+
         bool FillsMesh
         {
-            get { return GetType().GetMethod("OnPopulateMesh", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Mesh) }, null).DeclaringType != typeof(Graphic); }
+            get
+            {
+                bool fills;
+                if (!s_FillsMesh.TryGetValue(GetType(), out fills))
+                {
+                    MethodInfo m = GetType().GetMethod("OnPopulateMesh", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Mesh) }, null);
+                    s_FillsMesh[GetType()] = fills = m.DeclaringType != typeof(Graphic);
+                }
+                return fills;
+            }
         }
 
         // The mesh's quads (four vertices each) in the graphic's colour.

@@ -211,7 +211,7 @@ namespace UnityEngine.UI
         }
     }
 
-    public class Dropdown : Selectable
+    public class Dropdown : Selectable, IPointerClickHandler
     {
         [Serializable]
         public class OptionData
@@ -254,6 +254,41 @@ namespace UnityEngine.UI
         public void RefreshShownValue()
         {
             if (captionText != null) captionText.text = m_Value >= 0 && m_Value < options.Count ? options[m_Value].text ?? "" : "";
+        }
+
+        GameObject m_List;
+
+        // A tap opens the list: "Dropdown List" under the dropdown with a toggle "Item i" (its "Item Label" Text
+        // showing the option) for each option; a tap on one chooses it and closes the list.
+        public virtual void OnPointerClick(PointerEventData eventData)
+        {
+            if (!IsActive() || !IsInteractable()) return;
+            Show();
+        }
+
+        public void Show()
+        {
+            if (m_List != null) return;
+            m_List = new GameObject("Dropdown List", typeof(RectTransform));
+            m_List.transform.SetParent(transform, false);
+            for (int i = 0; i < options.Count; i++)
+            {
+                int index = i;
+                GameObject item = new GameObject("Item " + i, typeof(RectTransform));
+                item.transform.SetParent(m_List.transform, false);
+                GameObject label = new GameObject("Item Label", typeof(RectTransform));
+                label.transform.SetParent(item.transform, false);
+                label.AddComponent<Text>().text = options[i].text ?? "";
+                Toggle toggle = item.AddComponent<Toggle>();
+                toggle.isOn = i == m_Value;
+                toggle.onValueChanged.AddListener(on => { value = index; Hide(); });
+            }
+        }
+
+        public void Hide()
+        {
+            if (m_List != null) Destroy(m_List);
+            m_List = null;
         }
     }
 }
