@@ -207,12 +207,7 @@ namespace UnityEngine
             }
             else if (type == typeof(GameObject) || type == typeof(Object))
             {
-                GameObject go = Player.NewPlaceholder(name);
-                Player.RemoveRoot(go);
-                go.IsAsset = true;
-                go.m_WasActive = false;
-                Player.BuildPrefab(name, go);
-                asset = go;
+                asset = Player.NewPlaceholderAsset(name, name);
             }
             else if (type == typeof(Texture2D) || type == typeof(Texture))
             {

@@ -74,12 +74,7 @@ namespace UnityEngine
         internal Transform ReplaceTransform(Type type)
         {
             Transform old = m_Transform;
-            GameObject previous = s_Constructing;
-            s_Constructing = this;
-            Transform t;
-            try { t = (Transform)Activator.CreateInstance(type, true); }
-            finally { s_Constructing = previous; }
-            t.m_GameObject = this;
+            Transform t = (Transform)Construct(type);
             if (old != null)
             {
                 t.CopyPose(old);
@@ -97,13 +92,20 @@ namespace UnityEngine
 
         internal Component CreateComponent(Type type)
         {
+            Component c = Construct(type);
+            m_Components.Add(c);
+            return c;
+        }
+
+        // Makes a component of this object; its constructor already sees its gameObject, as in the engine.
+        Component Construct(Type type)
+        {
             GameObject previous = s_Constructing;
             s_Constructing = this;
             Component c;
             try { c = (Component)Activator.CreateInstance(type, true); }
             finally { s_Constructing = previous; }
             c.m_GameObject = this;
-            m_Components.Add(c);
             return c;
         }
 

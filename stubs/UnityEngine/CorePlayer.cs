@@ -79,6 +79,17 @@ namespace UnityEngine
             return go;
         }
 
+        // An asset loaded from Resources or a bundle: a blank placeholder outside the scene, holding what the start says it holds.
+        internal static GameObject NewPlaceholderAsset(string name, string prefabKey)
+        {
+            GameObject go = NewPlaceholder(name);
+            RemoveRoot(go);
+            go.IsAsset = true;
+            go.m_WasActive = false;
+            BuildPrefab(prefabKey, go);
+            return go;
+        }
+
         // A scene root as the start builds it: a blank placeholder (art is missing) holding the given components.
         public static GameObject AddRoot(string name, params Type[] components)
         {

@@ -151,12 +151,7 @@ namespace UnityEngine
             string name = Path.GetFileName(path);
             if (systemTypeInstance == typeof(GameObject))
             {
-                GameObject go = Player.NewPlaceholder(name);
-                Player.RemoveRoot(go);
-                go.IsAsset = true;
-                go.m_WasActive = false;
-                Player.BuildPrefab(path, go);
-                asset = go;
+                asset = Player.NewPlaceholderAsset(name, path);
             }
             else if (typeof(Component).IsAssignableFrom(systemTypeInstance))
             {
