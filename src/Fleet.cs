@@ -135,9 +135,8 @@ public class Fleet
 	public void InsertShip(Ship ship, int index)
 	{
 		// Swaps: if the ship is already in the fleet, it trades places with whatever is at index;
-		// otherwise it replaces that slot. The fleet-full check runs first, so in a full fleet
-		// nothing moves even for a swap.
-		if (ship == null || mShips.Count == FLEET_MAX_SHIPS)
+		// otherwise it replaces that slot. Neither changes the count, so a full fleet may do both.
+		if (ship == null)
 		{
 			return;
 		}
@@ -154,8 +153,10 @@ public class Fleet
 			}
 		}
 		//没找到原位置，直接替换该位置上的船
+		mShips[index].SetFleet(null);
 		mShips.RemoveAt(index);
 		mShips.Insert(index, ship);
+		ship.SetFleet(this);
 	}
 
 	/// <summary>

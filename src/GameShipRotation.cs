@@ -117,10 +117,9 @@ public class GameShipRotation : MonoBehaviour {
     /// 播放旋转动画，需要及时停止该动画，请调用StopRotation
     /// </summary>
 	private IEnumerator PlayRotateAnimCor(string trig,float angel) {
-		float beginAngel = CurrentAngel;
-		// The target angle adds up on every swipe, so turns are measured from the last target, not
-		// from the current pose.
-		CurrentAngel = CurrentAngel + angel;
+		// Each turn starts from the ship's current yaw (the harbor puts every ship at its default angle).
+		float beginAngel = transform.localEulerAngles.y;
+		CurrentAngel = beginAngel + angel;
 		float endAngel = CurrentAngel;
 
 		_animator.SetTrigger(trig);

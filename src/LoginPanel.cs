@@ -78,8 +78,8 @@ public class LoginPanel : MonoBehaviourUI
               }
               else
               {
-                  Singleton<NetworkLayer>.GetInstance().ConnectToServer();
                   gameObject.SetActive(false);
+                  Singleton<NetworkLayer>.GetInstance().ConnectToServer();
 
                   Singleton<LoginModel>.GetInstance().ShowLoginAnnouncement = true;
               }          
@@ -88,8 +88,8 @@ public class LoginPanel : MonoBehaviourUI
     IEnumerator HideLogo()
     {
         yield return new WaitForSeconds(0.3f);
-        Singleton<NetworkLayer>.GetInstance().ConnectToServer();
         gameObject.SetActive(false);
+        Singleton<NetworkLayer>.GetInstance().ConnectToServer();
         Singleton<LoginModel>.GetInstance().ShowLoginAnnouncement = true;
     }
 

@@ -11,8 +11,10 @@ public class UnderWaterEffect : MonoBehaviour {
 	bool bUnder = false;
 	void Awake () {
 		renderers = GetComponentsInChildren<Renderer>();
-		// Starts as all zeros, so an OnEnable before the first dive assigns queue 0.
+		// Saves the queues the renderers start with, so an OnEnable before the first dive keeps them.
 		queues = new int[renderers.Length];
+		for(int i = 0 ;i < renderers.Length;++i)
+			queues[i] = renderers[i].material.renderQueue;
 	}
 	
 	void OnEnable()

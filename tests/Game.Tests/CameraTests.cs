@@ -209,19 +209,19 @@ public class CameraTests
         GameObject ship = new GameObject("Ship");
         GameObject hull = Fx.Make("Hull", typeof(MeshRenderer));
         hull.transform.SetParent(ship.transform);
-        ship.transform.position = new Vector3(0, 1, 0);
-        ship.AddComponent<UnderWaterEffect>();
+        ship.transform.position = new Vector3(0, 5, 0);
         Material mat = hull.GetComponent<Renderer>().material;
-        mat.renderQueue = 2000;
+        mat.renderQueue = 3000;
+        ship.AddComponent<UnderWaterEffect>();
         Player.Step();
-        Assert.Equal(2000, mat.renderQueue);
+        Assert.Equal(3000, mat.renderQueue);
 
         ship.transform.position = new Vector3(0, -1, 0);
         Player.Step();
         Assert.Equal(2850, mat.renderQueue);
         ship.SetActive(false);
         ship.SetActive(true);
-        Assert.Equal(2000, mat.renderQueue);
+        Assert.Equal(3000, mat.renderQueue);
     }
 
     [Fact]

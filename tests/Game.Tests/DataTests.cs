@@ -188,7 +188,8 @@ public class DataTests
     {
         Play.Start();
         Fleet fleet = NewFleet(1001, 1002, 1003, 1004, 1005, 1006);
-        fleet.AddShip(NewShip(9001, 7));
+        Ship outsider = NewShip(9001, 7);
+        fleet.AddShip(outsider);
         Assert.Equal(6, fleet.GetShipCount());
 
         fleet.GetShip(0).SetHp(1);
@@ -202,6 +203,14 @@ public class DataTests
         fleet.RemoveShip(6);
         fleet.RemoveShip(-1);
         Assert.Equal(6, fleet.GetShipCount());
+
+        // A full fleet still swaps its own ships; a ship from outside takes a slot and is linked in the replaced one's place.
+        fleet.InsertShip(fleet.GetShip(5), 0);
+        Assert.Equal(new ulong[] { 6, 2, 3, 4, 5, 1 }, fleet.GetShips().Select(s => s.GetId()));
+        Ship sixth = fleet.GetShip(0);
+        fleet.InsertShip(outsider, 0);
+        Assert.True(outsider.isFlagShip());
+        Assert.Null(sixth.GetFleet());
         Assert.True(new Fleet().IsAllShipDead());
         Assert.False(new Fleet().HasShipSunk());
     }

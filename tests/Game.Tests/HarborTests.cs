@@ -36,6 +36,7 @@ public class HarborTests : IDisposable
             Play.Command("click Canvas/SceneUI/LoginPanel/LoginGroup/QQPlatform");
         Play.Until(() => GameObject.Find("Canvas/SceneUI/LoginPanel/SelectServer/EnterGame") != null);
         Play.Command("click Canvas/SceneUI/LoginPanel/SelectServer/EnterGame");
+        NetTests.AwaitLogIn();
         Play.Until(() => Play.Text(Hud + "/Name/Name") != null, 60f);
         Play.Until(() => GameObject.Find("LoginCanvas") == null && GameModel.Instance.max_score == int.Parse(Play.Text(Hud + "/Score/Score")), 5f, true);
     }
@@ -99,17 +100,17 @@ public class HarborTests : IDisposable
         Play.Until(() => GameShipManager.Instance.CurrentShipController.IsShipRotating(), 1f);
         Assert.True(ShipAnimator.GetCurrentAnimatorStateInfo(0).IsName("TrunL90"));
         Play.Until(() => !GameShipManager.Instance.CurrentShipController.IsShipRotating(), 3f);
-        Assert.Equal(270f, ship.localEulerAngles.y, 1);
+        Assert.Equal(110f, ship.localEulerAngles.y, 1);
 
         Play.Command("drag Scene/Ship/Ship001_Com(Clone) -60 0");
         Play.Until(() => GameShipManager.Instance.CurrentShipController.IsShipRotating(), 1f);
         Assert.True(ShipAnimator.GetCurrentAnimatorStateInfo(0).IsName("TrunR30"));
         Play.Until(() => !GameShipManager.Instance.CurrentShipController.IsShipRotating(), 3f);
-        Assert.Equal(300f, ship.localEulerAngles.y, 1);
+        Assert.Equal(140f, ship.localEulerAngles.y, 1);
 
         Play.Command("click Scene/Ship/Ship001_Com(Clone)");
         Assert.True(ShipAnimator.GetCurrentAnimatorStateInfo(0).IsName("Touch"));
-        Assert.Equal(300f, ship.localEulerAngles.y, 1);
+        Assert.Equal(140f, ship.localEulerAngles.y, 1);
     }
 
     [Fact]

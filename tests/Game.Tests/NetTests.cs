@@ -34,10 +34,15 @@ public class NetTests : IDisposable
         Play.Command("click " + Panel + "/SelectServer/EnterGame");
     }
 
-    // Logged in, with the full sync and the game info answered.
     void LogIn()
     {
         EnterGame(m_Server.Port);
+        AwaitLogIn();
+    }
+
+    // Logged in, with the full sync and the game info answered: the server's replies, waited for in real time.
+    public static void AwaitLogIn()
+    {
         Play.Until(() => Singleton<LoginModel>.Instance.IsLoginComplete() && Singleton<LoginModel>.Instance.PlayName != ""
             && DataLayer.Instance.GetSendQueue() + DataLayer.Instance.GetReceiveQueue() == 0, 5f, realTime: true);
     }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -12,10 +13,17 @@ static class Play
     public static readonly string DataDir = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId);
     static bool s_Added;
 
+    // Each run starts from an empty data folder (a later run may get the same process id).
+    [ModuleInitializer]
+    internal static void EmptyDataDir()
+    {
+        if (Directory.Exists(DataDir)) Directory.Delete(DataDir, true);
+        Environment.SetEnvironmentVariable("GAME_DATA_DIR", DataDir);
+    }
+
     public static void Start()
     {
         Directory.CreateDirectory(DataDir);
-        Environment.SetEnvironmentVariable("GAME_DATA_DIR", DataDir);
         if (!s_Added)
         {
             s_Added = true;
