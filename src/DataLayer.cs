@@ -126,10 +126,8 @@ public class DataLayer : Assets.Scripts.Common.MonoSingleton<DataLayer>
     {
         timeout_package = package;
         timeout_package.try_count++;
-        // The check reads the parameter's try_count, which is the value before the increment
-        // above. With max_try_count 2 a package goes through three timeouts (0, 1, 2) before the
-        // else branch runs.
-        if (package.try_count <= max_try_count)
+        // With max_try_count 2 a package is sent again twice before the else branch runs.
+        if (timeout_package.try_count <= max_try_count)
         {
             // continue to send
             timeout_package.send_ts = Time.realtimeSinceStartup;

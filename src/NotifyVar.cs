@@ -37,9 +37,8 @@ public class BoolNotifyVar: IDisposable
         }
         if (calledWhenAdd)
         {
-            // This invokes the whole handler list, not just the new handler, so earlier
-            // subscribers run again. Before any change, last is false.
-            VarChangedHandler(curValue, last);
+            // Only the new handler runs. Before any change, last is false.
+            handler(curValue, last);
         }
     }
 
@@ -107,8 +106,8 @@ public class IntNotifyVar : IDisposable
         }
         if (calledWhenAdd)
         {
-            // Calls every subscriber, and last is 0 until the first change.
-            VarChangedHandler(curValue,last);
+            // Only the new handler runs, and last is 0 until the first change.
+            handler(curValue,last);
         }
     }
 

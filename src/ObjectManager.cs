@@ -153,6 +153,7 @@ public class ObjectManager
                 // recreated since they were stored.
                 obj.transform.parent = GetEffectParent().transform;
                 obj.SetActive(true);
+                obj.GetComponent<ParticleController>().DestroyEvent += RecycleEffect;
                 return obj;
             }
         }
@@ -273,8 +274,7 @@ public class ObjectManager
         ParticleController pc = obj.GetComponent<ParticleController>() as ParticleController;
         if(pc != null)
         {
-            // Unhooked when stored and hooked again only in CreateNewEffect, so an effect taken
-            // back from the pool no longer reaches RecycleEffect through this event.
+            // Unhooked when stored and hooked again when taken from the pool.
             pc.DestroyEvent -= RecycleEffect;
         }
         

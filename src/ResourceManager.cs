@@ -38,8 +38,7 @@ public class ResourceManager : Singleton<ResourceManager>
 
     public UnityEngine.Object LoadPrefab(string prefabName)
     {
-        // Appends ".prefab" to the Resources path, unlike the other loaders.
-        return LoadResource(string.Format("Prefabs/{0}.prefab", prefabName));
+        return LoadResource(string.Format("Prefabs/{0}", prefabName));
     }
 
     public UnityEngine.Object LoadConfigBuff(string configBuffName)

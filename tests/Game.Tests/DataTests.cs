@@ -254,11 +254,18 @@ public class DataTests
         score.Value = 5;
         score.Value = 8;
         Assert.Equal(new[] { "5<0", "8<5" }, seen);
+        score.AddVarChangedHandler((cur, last) => seen.Add("B" + cur + "<" + last), true);
+        Assert.Equal(new[] { "5<0", "8<5", "B8<5" }, seen);
         BoolNotifyVar mute = new BoolNotifyVar(false);
         bool heard = false;
         mute.AddVarChangedHandler((cur, last) => heard = cur && !last);
         mute.Value = true;
         Assert.True(heard);
+        heard = false;
+        bool told = false;
+        mute.AddVarChangedHandler((cur, last) => told = cur && !last, true);
+        Assert.True(told);
+        Assert.False(heard);
 
         XmlDocument doc = new XmlDocument();
         doc.LoadXml("<ship><hp>30</hp><speed>35.5</speed><name>吹雪</name></ship>");

@@ -297,6 +297,8 @@ public class EffectsTests
         GameObject start = Fx.Child(track, "Start1");
         start.AddComponent<DrawAnimatorPath>();
         start.SendMessage("DrawPath");
+        start.SendMessage("DrawPath");
+        Player.Step();
 
         AnimatorPath[] balls = track.GetComponentsInChildren<AnimatorPath>();
         Assert.Equal(14, balls.Length);

@@ -91,7 +91,7 @@ public class NetTests : IDisposable
             Assert.InRange(Time.realtimeSinceStartup - sent, 1f, 1.2f);
 
             Play.Until(() => LoginTests.Box() == "网络超时\n是否继续尝试发送？", 15f);
-            Assert.InRange(Time.realtimeSinceStartup - sent, 9f, 13f);
+            Assert.InRange(Time.realtimeSinceStartup - sent, 9f, 10.5f);
             Play.Command("click Canvas/MessageBox(Clone)/BackgroundPanel/NoButton");
             Play.Until(() => SceneManager.GetActiveScene().name == "Update", 2f);
             Assert.False(Singleton<LoginModel>.Instance.IsLoginComplete());

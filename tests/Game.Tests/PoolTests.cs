@@ -39,6 +39,14 @@ public class PoolTests
         Assert.True(spark.isPlaying);
         Assert.True(spark.GetComponent<Renderer>().enabled);
 
+        // Each use that ends by its controller's lifetime goes back to the pool.
+        for (int use = 0; use < 2; use++)
+        {
+            ParticleController.AddController(effect, 1f, 0.2f);
+            Play.Until(() => !effect.activeSelf, 1f);
+            Assert.Same(effect, effects.GetEffectObject(prefab, Vector3.zero, Quaternion.identity));
+        }
+
         GameObject another = effects.GetEffectObject(prefab, Vector3.zero, Quaternion.identity);
         Assert.NotSame(effect, another);
         ObjectManager.bUseEffectPool = false;

@@ -14,7 +14,7 @@ public class ResourceTests
         Play.Start();
         ResourceManager resources = ResourceManager.Instance;
         Assert.Equal("EF_Hit", resources.LoadEffect("EF_Hit").name);
-        Assert.Null(resources.LoadPrefab("Panel"));
+        Assert.Equal("Panel", resources.LoadPrefab("Panel").name);
         Assert.Null(resources.LoadResource(""));
 
         GameObject ship = null, head = null;
