@@ -105,8 +105,8 @@ public class AnnouncementAfterLogin : MonoBehaviour
 
     void Start()
     {
-        CheckAnnouncementCount();
-		GameShipManager.Instance.CurrentShipController.EnableRotation(false);
+        if (CheckAnnouncementCount())
+			GameShipManager.Instance.CurrentShipController.EnableRotation(false);
     }
 
     private bool m_Inited = false;
