@@ -15,6 +15,7 @@ class CameraViewportController : MonoBehaviour
     /// </summary>
     readonly float mStandardRadio = 1.5500001f;
     Dictionary<int, bool> mCameraList = new Dictionary<int, bool>();
+    HashSet<int> mScaledCanvasScalers = new HashSet<int>();
     public CameraViewportController()
     {
     }
@@ -65,7 +66,7 @@ class CameraViewportController : MonoBehaviour
         for (int index = 0; index < canvases.Length; index++)
         {
             CanvasScaler canvasScaler = canvases[index].GetComponent<CanvasScaler>();
-            if (canvasScaler != null)
+            if (canvasScaler != null && mScaledCanvasScalers.Add(canvasScaler.GetInstanceID()))
             {
                 canvasScaler.referenceResolution /= mathHeight;
             }   

@@ -26,6 +26,9 @@ public class CameraTests
         Assert.Equal(new Vector2(2560, 1440), scaler.referenceResolution);
         Assert.True(BorderUICamera.Instance != null && BorderUICamera.Instance.gameObject.activeSelf);
         Assert.Equal(new Rect(0f, 0f, 1f, 1f), BorderUICamera.Instance.GetComponent<Camera>().rect);
+        // A scene load sets the canvases up again: one that is kept across loads is scaled only once.
+        Object.FindObjectOfType<CameraViewportController>().SendMessage("OnLevelWasLoaded", 1);
+        Assert.Equal(new Vector2(2560, 1440), scaler.referenceResolution);
 
         // A camera that comes later gets the strip too; one drawing into a texture keeps its own.
         Camera late = Fx.Camera("Late", Vector3.zero);
