@@ -14,6 +14,7 @@ public class ClickableModel : MonoBehaviour, IPointerClickHandler, IPointerDownH
     public Color highlightColor = Color.white;
     public float highlightDuration = 0.7f;
     private bool hasClonedMaterial;
+    private Color[] originalColors;
 
     public void OnPointerClick(PointerEventData eventData)
     {
@@ -55,9 +56,11 @@ public class ClickableModel : MonoBehaviour, IPointerClickHandler, IPointerDownH
             hasClonedMaterial = true;
             var materials = meshRenderer.materials;
             var clones = new Material[materials.Length];
+            originalColors = new Color[materials.Length];
             for (var i = 0; i < materials.Length; i++)
             {
                 clones[i] = Instantiate(materials[i]);
+                originalColors[i] = materials[i].color;
             }
 
             meshRenderer.materials = clones;
@@ -68,8 +71,10 @@ public class ClickableModel : MonoBehaviour, IPointerClickHandler, IPointerDownH
         for (var i = 0; i < meshRenderer.materials.Length; i++)
         {
             var mat = meshRenderer.materials[i];
-            var lastColor = mat.color;
+            var lastColor = originalColors[i];
+            mat.DOKill();
             var seq = DOTween.Sequence();
+            seq.SetTarget(mat);
             seq.Append(mat.DOColor(highlightColor, highlightDuration));
             seq.Append(mat.DOColor(lastColor, highlightDuration));
         }

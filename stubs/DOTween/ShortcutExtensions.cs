@@ -35,6 +35,11 @@ namespace DG.Tweening
             }, endValue, duration), target);
         }
 
+        public static int DOKill(this Material target, bool complete = false)
+        {
+            return DOTween.Kill(target, complete);
+        }
+
         static Tweener Target(Tweener t, object target)
         {
             t.target = target;
