@@ -20,11 +20,15 @@ public class DataLayer : Assets.Scripts.Common.MonoSingleton<DataLayer>
     private FleetPackage timeout_package;
     private int cur_seq_timeout_count = 1;
 
-    /// <summary>
-    /// Coroutines are started from the constructor. The null checks only matter if this runs more
-    /// than once.
-    /// </summary>
     public DataLayer()
+    {
+    }
+
+    /// <summary>
+    /// Coroutines are started when the component is enabled. The null checks only matter if this
+    /// runs more than once.
+    /// </summary>
+    private void OnEnable()
     {
         if(null != sender_routine)
         {
