@@ -42,13 +42,17 @@ public class EnvManager : MonoBehaviour
         public float TimeStamp;
 
         /// <summary>
-        /// Turns on every entry in Effects only when force is true. Clouds are never turned back on
-        /// here, and a null entry in Effects throws.
+        /// Turns on Clouds and every entry in Effects only when force is true. A null entry in
+        /// Effects throws.
         /// </summary>
         public void Activate(bool force)
         {
             if (force)
             {
+                if (Clouds)
+                {
+                    Clouds.SetActive(true);
+                }
                 for (int i = 0; i < Effects.Length; i++)
                 {
                     GameObject obj = Effects[i];
@@ -464,7 +468,7 @@ public class EnvManager : MonoBehaviour
         {
           // Keeps dayTime in 0..1 by dropping the integer part. At 0.98 + 0.05 the result is 0.03.
           case TimeFlowType.Tft_FlowByTime : 
-                dayTime += TimeFlowSpeed*Time.fixedDeltaTime;
+                dayTime += TimeFlowSpeed*Time.deltaTime;
                 dayTime -= (int)dayTime;
                 break;
             case TimeFlowType.Tft_Static :
