@@ -17,6 +17,8 @@ public class FadeOutHelper : MonoBehaviour
 
     MaskableGraphic[] graphics;
 
+    int m_iFadeSerial;
+
     public static FadeOutHelper AddFadeEffect(GameObject go, float _fDuration, float _fDelay = 0f)
     {
         if (go == null)
@@ -86,6 +88,7 @@ public class FadeOutHelper : MonoBehaviour
 
     public void Fade(bool fadeIn)
     {
+        int serial = ++m_iFadeSerial;
         Init();
         for (int i = 0; i < graphics.Length; ++i)
         {
@@ -108,7 +111,7 @@ public class FadeOutHelper : MonoBehaviour
                 // != null is false once the component has been destroyed.
                 Scheduler.GetInstance().AddTimer(m_fDuration, false, () =>
                 {
-                    if (this != null)
+                    if (this != null && serial == m_iFadeSerial)
                     {
                         DisableGraphic(graphic);
                     }
