@@ -16,7 +16,7 @@ public class Follow3DObject : MonoBehaviour
 	/// <summary>
 	/// Far off-screen point used to hide the follower when the target is behind the camera.
 	/// </summary>
-	Vector3 outScreenPos = new Vector3(-Screen.width * 2, -Screen.height * 2);
+	Vector3 outScreenPos;
 
 	public Camera TargetRenderCamera
 	{
@@ -43,6 +43,7 @@ public class Follow3DObject : MonoBehaviour
 			var viewport = targetRenderCamera.WorldToScreenPoint(target.position + offset);
 			if (!IsTargetInCameraForward(target, targetRenderCamera))
 			{
+				outScreenPos = new Vector3(-Screen.width * 2, -Screen.height * 2);
 				viewport = outScreenPos;
 			}
 		    // With a UI camera the screen point is turned into canvas-local space; otherwise
