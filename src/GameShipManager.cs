@@ -140,7 +140,10 @@ public class GameShipManager : MonoSingleton<GameShipManager> {
         go.transform.localRotation = Quaternion.Euler (0,default_angle, 0);
         go.AddComponent<ShipController>();
         go.SetActive(false);
+        int previous_ship = mCurrentShip;
+        mCurrentShip = index;
         BindAnimator (false);
+        mCurrentShip = previous_ship;
         return go;
     }
     

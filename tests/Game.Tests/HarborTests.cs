@@ -84,6 +84,7 @@ public class HarborTests : IDisposable
         Player.Step();
         Assert.Equal(1, GameShipManager.Instance.CurrentShip);
         Assert.True(Active("Scene/Ship/Ship005_Com(Clone)"));
+        Assert.StartsWith("Depot_01_Lady01", ShipAnimator.runtimeAnimatorController.name);
         Assert.False(Active("Scene/Ship/Ship001_Com(Clone)"));
         Assert.True(Active(Hud + "/Avatar2/Selected") && Active(Hud + "/Avatar1/Normal"));
         Assert.True(Camera.main.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("standby_1"));
