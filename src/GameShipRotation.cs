@@ -148,7 +148,7 @@ public class GameShipRotation : MonoBehaviour {
         if (tweener != null)
         {
             // Jumps the tween to its end angle without firing callbacks.
-            DOTween.Complete(tweener, false);
+            tweener.Complete(false);
         }
     }
 

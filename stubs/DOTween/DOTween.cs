@@ -33,21 +33,7 @@ namespace DG.Tweening
             return new ValueTweener<Color>(getter, setter, endValue, duration, TweenLerp.Color);
         }
 
-        // Completes every running tween whose target or id is targetOrId (or that is targetOrId
-        // itself); returns how many.
-        public static int Complete(object targetOrId, bool withCallbacks = false)
-        {
-            int count = 0;
-            foreach (Tween t in TweenManager.Matching(targetOrId))
-            {
-                t.Complete(withCallbacks);
-                count++;
-            }
-            return count;
-        }
-
-        // Kills every running tween whose target or id is targetOrId (or that is targetOrId
-        // itself); returns how many.
+        // Kills every running tween whose target or id is targetOrId; returns how many.
         public static int Kill(object targetOrId, bool complete = false)
         {
             int count = 0;
@@ -87,7 +73,7 @@ namespace DG.Tweening
             foreach (Tween t in s_Tweens)
             {
                 if (!t.active) continue;
-                if (ReferenceEquals(t, targetOrId) || Equals(targetOrId, t.target) || Equals(targetOrId, t.id))
+                if (Equals(targetOrId, t.target) || Equals(targetOrId, t.id))
                     found.Add(t);
             }
             return found;
