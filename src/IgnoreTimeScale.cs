@@ -25,6 +25,7 @@ public class IgnoreTimeScale : MonoBehaviour
 
     private float m_fLifeTime = -1;
     private float m_fStartTime;
+    private bool m_bLeftTimeChecked;
 
     private NcCurveAnimation[] m_NcCurves;
 
@@ -42,9 +43,9 @@ public class IgnoreTimeScale : MonoBehaviour
         }
 
 
-        // Delayed by 0.1 real-time seconds, which gives ParticleController's OnEnable time to
+        // CheckLeftTime runs from Update after 0.1 real-time seconds, which gives ParticleController's OnEnable time to
         // start its own lifetime first.
-        Invoke("CheckLeftTime", 0.1f);
+        m_bLeftTimeChecked = false;
     }
 
     /// <summary>
@@ -64,6 +65,12 @@ public class IgnoreTimeScale : MonoBehaviour
 
     void Update()
     {
+        if (!m_bLeftTimeChecked && Time.realtimeSinceStartup - m_fStartTime >= 0.1f)
+        {
+            m_bLeftTimeChecked = true;
+            CheckLeftTime();
+        }
+
         float deltaTime = Time.realtimeSinceStartup - m_LastTime;
         for (int i = 0; i < m_ParticlesSys.Length; ++i)
         {
