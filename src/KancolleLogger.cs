@@ -46,6 +46,7 @@ public class KancolleLogger
             headerStb.Append(PadRightEx(header, 20, ' '));
         }
 
+        LogString(headerStb.ToString());
         string str = "舰船ID\t舰船名称\t舰船类型\t舰船血量\t装甲\t火力\t雷装\t回避\t对空\t索敌\t幸运\t速度\t射程\t装填CD\t飞机\t鱼雷(总)\t轰炸(总)\t装备组合(日)\t装备组合(夜)";
         for (int j = 0; j < ships.Count; j++)
         {
@@ -80,6 +81,7 @@ public class KancolleLogger
                 string info = infos[i];
                 stb.Append(PadRightEx(info, 20, ' '));
             }
+            LogString(stb.ToString());
             string content = ship.GetShipId() + "\t" + ship.GetName() + '\t' + ship.GetShipTypeData().TypeName + '\t' + ship.GetHp() + "/" + ship.GetMaxHp(false) + '\t' +
                                 ship.GetArmor(true) + '\t' + ship.GetFirepower(true) + '\t' + ship.GetTorpedo(true) + '\t' + ship.GetEvasion(true) + '\t' + ship.GetAA(true) + '\t' + 
                                 ship.GetLOS(true) + '\t' + ship.GetLuck(false) + '\t'  + ship.GetSpeed(false) + '\t' + ship.GetRange(false) + '\t' + ship.GetShellingCD(false) + '\t' +
