@@ -36,6 +36,8 @@ public class BWLightning : MonoBehaviour
 	float mLightningSpaceTime = 0f;
 	float mAccuTime = 0f;
 	float mLightAffectFactor = 0f;
+	Color mBaseColor;
+	Color mAppliedColor;
 
 	public UnityEngine.Light MainLight
 	{
@@ -73,9 +75,12 @@ public class BWLightning : MonoBehaviour
 		if(!mMainLight || !mCloudCtrl)return;
 		GeneratorLightning(deltaTime);
 		UpdateLightning(deltaTime);
-		// The factor can exceed 1 when strikes overlap; Lerp clamps it. The colour is never
-		// restored here, so it drifts toward the lightning colour.
-		mMainLight.color = Color.Lerp(mMainLight.color, _LightningColor, mLightAffectFactor);
+		// The factor can exceed 1 when strikes overlap; Lerp clamps it. The colour is blended
+		// from the light's own colour, so it returns to that colour between strikes.
+		if(mMainLight.color != mAppliedColor)
+			mBaseColor = mMainLight.color;
+		mAppliedColor = Color.Lerp(mBaseColor, _LightningColor, mLightAffectFactor);
+		mMainLight.color = mAppliedColor;
 		mCloudCtrl.Brightness = mLightAffectFactor;
 	}
 
