@@ -51,6 +51,10 @@ public class LocalStringReader : Singleton<LocalStringReader>
     public string GetTextByID(int ID)
     {
         LOCAL_STRING localString = this.GetByID(ID);
+        if (localString == null)
+        {
+            return string.Empty;
+        }
         string text = localString.Text;
         return text;
     }
