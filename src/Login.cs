@@ -20,10 +20,9 @@ public class Login : MonoBehaviourUI
     bool asyncDone = false;
     float m_progress = 0.0f;
     /// <summary>
-    /// The bar's left edge is half the screen width to the left of centre, read once when the
-    /// component is created.
+    /// The bar's left edge is half the screen width to the left of centre, read once in Awake.
     /// </summary>
-    float m_fLoadingMinX = -Screen.width * 0.5f;
+    float m_fLoadingMinX;
     float m_fLoadingMaxX = 130;
 
     public static Login GetInstance()
@@ -47,6 +46,7 @@ public class Login : MonoBehaviourUI
         Screen.autorotateToPortrait = false;
         Screen.autorotateToPortraitUpsideDown = false;
 
+        m_fLoadingMinX = -Screen.width * 0.5f;
         // Puts the bar at its empty position before any progress is shown.
         LodingTiao.transform.localPosition = new Vector3(GetLoadingBarPos(0), LodingTiao.transform.localPosition.y, LodingTiao.transform.localPosition.z);
     }
