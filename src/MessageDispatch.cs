@@ -163,6 +163,10 @@ public class MessageDispatch
             {
                 MessageHandlerWrapperBase hander = messageHandlerList[i];
                 hander.Excute(data);
+                if (i >= messageHandlerList.Count || messageHandlerList[i] != hander)
+                {
+                    i--;
+                }
             }
         }
     }
@@ -198,6 +202,10 @@ public class MessageDispatch
                 {
                     MessageHandlerWrapperBase hander = messageHandlerList[i];
                     hander.Excute(msg);
+                    if (i >= messageHandlerList.Count || messageHandlerList[i] != hander)
+                    {
+                        i--;
+                    }
                 }
 
             }
