@@ -32,7 +32,7 @@ public class NetworkMaskView : MonoBehaviour
     /// </summary>
     private void OnDisable()
     {
-        if (go_mask_instance)
+        if (go_mask_instance && go_mask_instance == gameObject)
         {
             GameObject.Destroy(go_mask_instance);
             go_mask_instance = null;
