@@ -20,7 +20,7 @@ public class OutlineObject : MonoBehaviour
         for (int i = 0; i < renderers.Length; i++)
         {
             Renderer renderer = renderers[i];
-            if (renderer.isVisible)
+            if (renderer != null && renderer.isVisible)
             {
                 instance.RegOutlineObject(renderer, IsBlocker);
             }
