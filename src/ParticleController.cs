@@ -109,7 +109,6 @@ public class ParticleController : MonoBehaviour
         StopAllCoroutines();
         if (!gameObject.activeInHierarchy)
         {
-            DestroyDelay();
             return;
         }
 
@@ -228,6 +227,10 @@ public class ParticleController : MonoBehaviour
 	
 	private void ScaleParticle()
 	{
+		if (m_particles == null)
+		{
+			return;
+		}
 		for (int i = 0; i < m_particles.Length; ++i)
 		{
 			m_particles[i].startSize = m_fOrgStartSize[i] * _scaleMultiplier;
