@@ -122,6 +122,11 @@ public class RankListPanelEx<DataType, PanelType> : MonoBehaviourUI where PanelT
             visibleCols = 1;
         }
 
+        if (visibleRows == 0)
+        {
+            visibleRows = 1;
+        }
+
         CreateItemPanels();
         ResetContentPanel();
 
@@ -166,7 +171,7 @@ public class RankListPanelEx<DataType, PanelType> : MonoBehaviourUI where PanelT
                 (posX + spacingWidth) / colWidth);
             }
 
-            if (col != firstVisibleCol)
+            if (col != firstVisibleCol || bForceUpdate)
             {
                 UpdateVisibleItemPanels_Cols(col);
             }
