@@ -299,9 +299,10 @@ public class ResourcesHelper
 		string shipname = ResourcesHelper.GetShipNameByID(shipid,showBroken);
 		GameObject shipModel=null;
 
-		// Actor_type 1 looks under Ally, everything else under Enemy; GetData is dereferenced, so
-		// unknown ids throw here.
-		string path = string.Format("ShipModel/{0}/{1}", ShipDataReader.Instance.GetData(shipid, true).Actor_type != 1 ? "Enemy" : "Ally", shipname);
+		// Actor_type 1 looks under Ally, everything else under Enemy; unknown ids look under
+		// Ally.
+		DataConfig.SHIP_DATA shipData = ShipDataReader.Instance.GetData(shipid, true);
+		string path = string.Format("ShipModel/{0}/{1}", shipData != null && shipData.Actor_type != 1 ? "Enemy" : "Ally", shipname);
 		
 		var obj = Resources.Load<GameObject>(path);
 
