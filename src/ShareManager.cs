@@ -21,7 +21,6 @@ public class ShareManager : MonoSingleton<ShareManager>
     private ShareManager()
     {
        
-        _path = Application.persistentDataPath + "//ShareFile";
      
     }
 
@@ -79,12 +78,13 @@ public class ShareManager : MonoSingleton<ShareManager>
         RenderTexture.active = null;
         GameObject.Destroy(mRender);
 
-        // A null file name skips saving, and the captured texture is not kept.
+        // A null file name skips saving; the captured texture is not kept either way.
         if (mFileName != null)
         {
             byte[] bytes = mTexture.EncodeToPNG();
             System.IO.File.WriteAllBytes(mFileName, bytes);
         }
+        GameObject.Destroy(mTexture);
     }
 
     /// <summary>
@@ -103,6 +103,7 @@ public class ShareManager : MonoSingleton<ShareManager>
         // Kept as JPG bytes; the WeChat path sends these directly and the QQ path sends the file
         // written from them.
         _screenBytes = mTexture.EncodeToJPG();
+        GameObject.Destroy(mTexture);
         
     }
 
@@ -162,6 +163,10 @@ public class ShareManager : MonoSingleton<ShareManager>
 
     private void CreateShareFile()
     {
+        if (_path == null)
+        {
+            _path = Application.persistentDataPath + "//ShareFile";
+        }
         // Any earlier file is removed, so the file holds only the latest capture.
         if (File.Exists(_path))
         { 
@@ -204,11 +209,11 @@ public class ShareManager : MonoSingleton<ShareManager>
         // vcs[0] is the bottom-left corner, matching the bottom-left screen origin ReadPixels
         // uses.
         Vector2 leftDownVec = RectTransformUtility.WorldToScreenPoint(uiCamera, vcs[0]);
-        Vector2 resolutionVec = UIHelper.Canvas.GetComponent<CanvasScaler>().referenceResolution;
-        // Converts canvas units to pixels on each axis separately; e.g. 400 wide with reference
-        // 1280 on a 1920 screen gives 600 pixels.
-        float width = rectTransform.rect.width / resolutionVec.x * Screen.width;
-        float height = rectTransform.rect.height / resolutionVec.y * Screen.height;
+        // The pixel size is taken from the screen positions of the bottom-left and top-right
+        // corners.
+        Vector2 rightUpVec = RectTransformUtility.WorldToScreenPoint(uiCamera, vcs[2]);
+        float width = rightUpVec.x - leftDownVec.x;
+        float height = rightUpVec.y - leftDownVec.y;
         yield return StartCoroutine(ShareManager.Instance.GeneratePicByRect(new Rect(leftDownVec.x, leftDownVec.y,
         width, height)));
     }
