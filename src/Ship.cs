@@ -790,7 +790,7 @@ public class Ship {
 			if(isSupplyAircraft){
 				// Aircraft count is set after SetShipAndSlot, because it is reached through the
 				// equipment's ship.
-				equipment.GetShip().SetAircraftCount(slot, shipData.AircraftSpaces[slot]);
+				equipment.GetShip().SetAircraftCount(slot, GetAircraftSpace(slot));
 			}
 		}
 	}
@@ -1068,9 +1068,11 @@ public class Ship {
 
 	public int GetNeedSupplyBauxite() {
 		SHIP_SUPPLY supply = ShipSupplyReader.Instance.GetById(GetShipId());
+		if (supply == null)
+			return 0;
 
-		// The bauxite share follows the fuel percentage, not the ammo percentage. This method also
-		// reads supply without the null check that GetMaxFuel and GetMaxAmmo make.
+		// The bauxite share follows the fuel percentage, not the ammo percentage. Like GetMaxFuel
+		// and GetMaxAmmo, a missing supply entry gives 0.
 		float supplyOil = (100 - m_iRemainingFuelPer) * (float)supply.BauxiteCost / 100;
 
 		// Bauxite need is the missing fuel share of BauxiteCost plus 5 per missing aircraft on
