@@ -34,6 +34,14 @@ public class SpecialRawImage : MonoBehaviour
         modelAnimation = Instantiate(ResourcesLoadHelper.Load(name));
     }
 
+    void OnDestroy()
+    {
+        if (renderTexture != null)
+        {
+            Destroy(renderTexture);
+        }
+    }
+
     public GameObject getAnimation()
     {
         if (modelAnimation != null)
