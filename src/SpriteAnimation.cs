@@ -167,9 +167,9 @@ public class SpriteAnimation : MonoBehaviour
             {
                 if (!Loop)
                 {
-                    // Without looping, it jumps to StopFrame after Delta unless it already stands
-                    // there.
-                    if (StopFrame != m_index)
+                    // Without looping, it jumps to StopFrame after Delta unless StopFrame is -1 or
+                    // it already stands there.
+                    if (StopFrame != -1 && StopFrame != m_index)
                     {
                         yield return new WaitForSeconds(Delta);
                         SetFrame(StopFrame);
