@@ -68,9 +68,9 @@ class SpriteSheet : MonoBehaviour
             if (stopFrame != -1 && totalFrame > stopFrame)
                 break;
 
-            // reversePlay counts the index upward; otherwise it counts downward, wrapping at both
+            // reversePlay counts the index downward; otherwise it counts upward, wrapping at both
             // ends.
-            if (reversePlay)
+            if (!reversePlay)
             {
                 ++index;
                 if (index >= rows * columns)

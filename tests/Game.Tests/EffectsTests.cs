@@ -232,14 +232,14 @@ public class EffectsTests
 
         Material sheetMat = sheet.GetComponent<Renderer>().material;
         Assert.Equal(new Vector2(0.5f, 0.5f), sheetMat.mainTextureScale);
-        Assert.Equal(new Vector2(0.5f, -1f), sheetMat.mainTextureOffset);
+        Assert.Equal(new Vector2(0.5f, -0.5f), sheetMat.mainTextureOffset);
         Player.Step(0.1f);
         Material animMat = anim.GetComponent<Renderer>().material;
         Assert.Equal(new Vector2(0.25f, 0.5f), animMat.mainTextureScale);
         Assert.Equal(new Vector2(0f, -1f), sheetMat.mainTextureOffset);
         Assert.Equal(new Vector2(0.5f, -0.5f), sharedMat.mainTextureOffset);
         Player.Step(0.1f);
-        Assert.Equal(new Vector2(0.5f, -0.5f), sheetMat.mainTextureOffset);
+        Assert.Equal(new Vector2(0.5f, -1f), sheetMat.mainTextureOffset);
         Assert.Equal(new Vector2(0f, -1f), sharedMat.mainTextureOffset);
         Player.Run(1f, 0.1f);
         Assert.Equal(new Vector2(0.25f, 0f), animMat.mainTextureOffset);
