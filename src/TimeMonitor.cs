@@ -99,7 +99,8 @@ static class TimeMonitor {
         List<string> lstKey = new List<string>(mEventMap.Keys);
         for (int i = 0; i < lstKey.Count; i++) {
             var key = lstKey[i];
-            var cb = mEventMap[key] as Callback;
+            Delegate d;
+            var cb = mEventMap.TryGetValue(key, out d) ? d as Callback : null;
             if (cb != null && IsInTime(key)) {
                 cb();
             }
@@ -111,8 +112,8 @@ static class TimeMonitor {
         if (updateruning < UpdateGap) {
             return;
         }
-        // Excess time past UpdateGap is dropped, so checks come at least one second apart.
-        updateruning = 0;
+        // Excess time past UpdateGap is carried over, so checks average one second apart.
+        updateruning -= UpdateGap;
         UpdateEvent();
     }
 }
