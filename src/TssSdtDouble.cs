@@ -91,7 +91,11 @@ public class TssSdtDouble
         {
             return true;
         }
-        // Only b is checked here, so a null a paired with a non-null b throws in a.GetValue.
+        // A null on one side is compared as 0.0 against the other side.
+        if (object.Equals(a, null))
+        {
+            return 0.0f == b.GetValue();
+        }
         if (object.Equals(b, null))
         {
             return a.GetValue() == 0.0f;
@@ -122,6 +126,10 @@ public class TssSdtDouble
         if (object.Equals(a, null) && object.Equals(b, null))
         {
             return false;
+        }
+        if (object.Equals(a, null))
+        {
+            return !(0.0f == b.GetValue());
         }
         if (object.Equals(b, null))
         {
@@ -154,6 +162,10 @@ public class TssSdtDouble
         {
             return true;
         }
+        if (object.Equals(a, null))
+        {
+            return 0.0f <= b.GetValue();
+        }
         if (object.Equals(b, null))
         {
             return a.GetValue() <= 0.0f;
@@ -184,6 +196,10 @@ public class TssSdtDouble
         if (object.Equals(a, null) && object.Equals(b, null))
         {
             return true;
+        }
+        if (object.Equals(a, null))
+        {
+            return 0.0f >= b.GetValue();
         }
         if (object.Equals(b, null))
         {
@@ -216,6 +232,10 @@ public class TssSdtDouble
         {
             return false;
         }
+        if (object.Equals(a, null))
+        {
+            return 0.0f > b.GetValue();
+        }
         if (object.Equals(b, null))
         {
             return a.GetValue() > 0.0f;
@@ -246,6 +266,10 @@ public class TssSdtDouble
         if (object.Equals(a, null) && object.Equals(b, null))
         {
             return false;
+        }
+        if (object.Equals(a, null))
+        {
+            return 0.0f < b.GetValue();
         }
         if (object.Equals(b, null))
         {
