@@ -97,9 +97,11 @@ public class TssSdtFloat
         }
         if( object.Equals(b, null) )
         {
-            // Only b is tested for null past this point, so a null a with a non-null b reaches
-            // a.GetValue and throws.
             return a.GetValue() == 0;
+        }
+        if( object.Equals(a, null) )
+        {
+            return 0 == b.GetValue();
         }
         return a.GetValue() == b.GetValue();
     }
@@ -132,6 +134,10 @@ public class TssSdtFloat
         {
             return !(a.GetValue() == 0);
         }
+        if (object.Equals(a, null))
+        {
+            return !(0 == b.GetValue());
+        }
         return !(a.GetValue() == b.GetValue());
     }
 
@@ -162,6 +168,10 @@ public class TssSdtFloat
         if (object.Equals(b, null))
         {
             return a.GetValue() <= 0;
+        }
+        if (object.Equals(a, null))
+        {
+            return 0 <= b.GetValue();
         }
         return a.GetValue() <= b.GetValue();
     }
@@ -194,6 +204,10 @@ public class TssSdtFloat
         {
             return a.GetValue() >= 0;
         }
+        if (object.Equals(a, null))
+        {
+            return 0 >= b.GetValue();
+        }
         return a.GetValue() >= b.GetValue();
     }
 
@@ -225,6 +239,10 @@ public class TssSdtFloat
         {
             return a.GetValue() > 0;
         }
+        if (object.Equals(a, null))
+        {
+            return 0 > b.GetValue();
+        }
         return a.GetValue() > b.GetValue();
     }
 
@@ -255,6 +273,10 @@ public class TssSdtFloat
         if (object.Equals(b, null))
         {
             return a.GetValue() < 0;
+        }
+        if (object.Equals(a, null))
+        {
+            return 0 < b.GetValue();
         }
         return a.GetValue() < b.GetValue();
     }
