@@ -40,7 +40,7 @@ public class UISimpleChoice : MonoBehaviourUI
 
     public Transform GetCurrentChoice()
     {
-        if (transform.GetChild(this._choiceShowIndex) != null)
+        if (this._choiceShowIndex >= 0 && this._choiceShowIndex < transform.childCount)
         {
             return transform.GetChild(this._choiceShowIndex);
         }
