@@ -27,6 +27,7 @@ public class UpdateModule : MonoBehaviourUI
     private bool m_bUpdateSuccess = false;
     private bool m_bUpdateApk = true;
     private UpdateMgr m_UpdateMgr;
+    private bool m_bMgrReleased = false;
     /// <summary>
     /// Minus one makes the first GetRandomString call pick a new string.
     /// </summary>
@@ -114,7 +115,8 @@ public class UpdateModule : MonoBehaviourUI
         // Any nonzero error cancels and stops polling; the component is disabled, not destroyed.
         if (UpdateGlobalVariables.errorCode != 0)
         {
-            mPlugin.MgrCancelUpdate();
+            if (!m_bMgrReleased)
+                mPlugin.MgrCancelUpdate();
             this.enabled = false;
 
             //如果资源更新失败，把原来备份的资源文件重新保存回原来的文件名
@@ -131,9 +133,9 @@ public class UpdateModule : MonoBehaviourUI
                 Singleton<DebugFileLog>.GetInstance().Log("Install Error Backup");
             }
         }
-        // Runs every frame, so the backup only lasts until this frame and is gone before any later
-        // rollback.
-        if (File.Exists(Application.persistentDataPath + "/" + RESOURCES_BACKUP_FILE_NAME))
+        // Runs only once the update has succeeded, so the backup stays for any rollback before
+        // that.
+        if (m_bUpdateSuccess && UpdateGlobalVariables.errorCode == 0 && File.Exists(Application.persistentDataPath + "/" + RESOURCES_BACKUP_FILE_NAME))
         {
             File.Delete(Application.persistentDataPath + "/" + RESOURCES_BACKUP_FILE_NAME);
         }
@@ -435,6 +437,7 @@ public class UpdateModule : MonoBehaviourUI
         }
 
         factory.DeleteVersionMgr();
+        m_bMgrReleased = true;
         #endregion
 
         // Set only after the plugin is released; Update acts on it on the next frame.
