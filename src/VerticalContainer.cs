@@ -29,7 +29,7 @@ public class VerticalContainer : MonoBehaviour
         float childOffsetY = 0;
         for (int i = 0; i < transform.childCount; i++)
         {
-            RectTransform rt = children[i].GetComponent<RectTransform>();
+            RectTransform rt = transform.GetChild(i).GetComponent<RectTransform>();
             // This starts at 0, so the bottom never sits above the top edge minus yOffset. For
             // example, a lowest child bottom of -120 with yOffset 10 gives a bottom 130 below the
             // top.
