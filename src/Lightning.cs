@@ -13,6 +13,9 @@ enum EFlashStatus
 	EFS_Finish,
 };
 
+/// <summary>
+/// Holds no logic; callers read and update mStatus and mLastTime directly.
+/// </summary>
 class Lightning
 {
 	public GameObject mLightCloud = null;
