@@ -207,9 +207,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
             yield break;
         }
 
-        // Dependencies are always read from the ShipModel manifest, whichever manifest was checked
-        // just before.
-        string[] dependencies = GetAssetBundleManifest(BundleType.ShipModel).GetAllDependencies(assetBundleName);//获取并读取所需包
+        string[] dependencies = GetAssetBundleManifest(bundleType).GetAllDependencies(assetBundleName);//获取并读取所需包
         if (dependencies.Length == 0)                                                                              //若无依赖包，则直接跳出
         {
             yield break;
@@ -276,10 +274,11 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
                 yield break;
             }
 
-            // On error nothing is added to the loaded map and the WWW stays in the loading map, so
-            // later callers of the same bundle reuse the failed request.
+            // On error nothing is added to the loaded map and the failed request is dropped, so the
+            // next caller of the same bundle tries afresh.
             if (www.error != null)
             {
+                m_LoadingWWWs.Remove(assetBundleName);
                 yield break;
             }
             if (www.isDone)
@@ -313,7 +312,7 @@ public class AssetBundleManager : MonoSingleton<AssetBundleManager>
             return;
         }
 
-        string[] dependencies = GetAssetBundleManifest(BundleType.ShipModel).GetAllDependencies(assetBundleName);//获取并读取所需包
+        string[] dependencies = GetAssetBundleManifest(bundleType).GetAllDependencies(assetBundleName);//获取并读取所需包
         if (dependencies.Length == 0)                                                                              //若无依赖包，则直接跳出
         {
             return;

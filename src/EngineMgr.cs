@@ -77,12 +77,6 @@ public class EngineMgr : MonoBehaviour
 
         if (scaleWidth > 0 && scaleHeight > 0)
         {
-            // Toggles odd/even width on every call, shifting it by one pixel from the computed
-            // value.
-            if (scaleWidth % 2 == 0)
-                scaleWidth++;
-            else
-                scaleWidth--;
             Screen.SetResolution(scaleWidth, scaleHeight, true);
         }
 

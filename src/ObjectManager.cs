@@ -185,7 +185,7 @@ public class ObjectManager
 
     public GameObject GetEffectObject(string strEffectName, Vector3 vecPos, Quaternion quaRotation)
     {
-        GameObject objEffect = null;
+        GameObject objEffect = GetEffectFromPool(strEffectName, vecPos, quaRotation);
         if (objEffect == null)
         {            
             UnityEngine.Object objPrefab = ResourceManager.GetInstance().LoadEffect( strEffectName );

@@ -21,6 +21,9 @@ public class ParticleController : MonoBehaviour
 
 	private ParticleSystem[] m_particles;
 	private TrailRenderer[] m_trails;
+	private float[] m_fOrgTrailStartWidth;
+	private float[] m_fOrgTrailEndWidth;
+	private float[] m_fOrgTrailTime;
 	
 	public delegate void OnEffectDestroy(GameObject objEffect);
 	public event OnEffectDestroy DestroyEvent;
@@ -184,11 +187,21 @@ public class ParticleController : MonoBehaviour
         if (m_trails == null)
         {
             m_trails = gameObject.GetComponentsInChildren<TrailRenderer>();
+            m_fOrgTrailStartWidth = new float[m_trails.Length];
+            m_fOrgTrailEndWidth = new float[m_trails.Length];
+            m_fOrgTrailTime = new float[m_trails.Length];
+
+            for (int i = 0; i < m_trails.Length; ++i)
+            {
+                m_fOrgTrailStartWidth[i] = m_trails[i].startWidth;
+                m_fOrgTrailEndWidth[i] = m_trails[i].endWidth;
+                m_fOrgTrailTime[i] = m_trails[i].time;
+            }
         }
 
         for (int i = 0; i < m_trails.Length; ++i)
         {
-            ScaleTrail(m_trails[i]);
+            ScaleTrail(m_trails[i], i);
         }
     }
 
@@ -240,13 +253,12 @@ public class ParticleController : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// This multiplies the trail's current values, so each DoScale call compounds the trail scale,
-	/// unlike ScaleParticle, which works from the stored originals.
+	/// Like ScaleParticle, this works from the trail's stored originals, so DoScale never compounds.
 	/// </summary>
-	private void ScaleTrail(TrailRenderer trail)
+	private void ScaleTrail(TrailRenderer trail, int i)
 	{
-		trail.startWidth *= _scaleMultiplier;
-		trail.endWidth *= _scaleMultiplier;
-		trail.time *= _scaleMultiplier;
+		trail.startWidth = m_fOrgTrailStartWidth[i] * _scaleMultiplier;
+		trail.endWidth = m_fOrgTrailEndWidth[i] * _scaleMultiplier;
+		trail.time = m_fOrgTrailTime[i] * _scaleMultiplier;
 	}
 }

@@ -78,6 +78,10 @@ public class EffectsTests
         Assert.Equal(10f, ps.startSpeed);
         Assert.Equal(2f, trail.GetComponent<TrailRenderer>().startWidth);
         Assert.Equal(10f, trail.GetComponent<TrailRenderer>().time);
+        // Scaling again works from the trail's own values, as it does for the particles.
+        ParticleController.AddController(fx, 2f, 1f);
+        Assert.Equal(2f, trail.GetComponent<TrailRenderer>().startWidth);
+        Assert.Equal(10f, trail.GetComponent<TrailRenderer>().time);
         Player.Run(0.9f);
         Assert.True(fx != null);
         Player.Run(0.2f);

@@ -49,6 +49,10 @@ public class PoolTests
 
         GameObject another = effects.GetEffectObject(prefab, Vector3.zero, Quaternion.identity);
         Assert.NotSame(effect, another);
+        // An effect asked for by name is drawn from its pool too.
+        GameObject byName = effects.GetEffectObject("EF_Spark", Vector3.zero, Quaternion.identity);
+        effects.RecycleEffect(byName);
+        Assert.Same(byName, effects.GetEffectObject("EF_Spark", Vector3.zero, Quaternion.identity));
         ObjectManager.bUseEffectPool = false;
         effects.RecycleEffect(another);
         Player.Step();

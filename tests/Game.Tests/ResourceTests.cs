@@ -111,6 +111,16 @@ public class ResourceTests
             Assert.False(cached.activeSelf);
             bundles.ClearModelResource();
             Assert.Equal(0, GameObject.Find("ShipCacheParent").transform.childCount);
+
+            // A failed load (a bundle of that name is held elsewhere) is tried afresh the next time.
+            AssetBundle held = AssetBundle.LoadFromFile(Path.Combine(Path.GetDirectoryName(manifest), "ship002.unity3d"));
+            bundles.LoadShipAsync("Ship002", ships.Add);
+            Play.Until(() => ships.Count == 3, 1f);
+            Assert.Null(ships[2]);
+            held.Unload(false);
+            bundles.LoadShipAsync("Ship002", ships.Add);
+            Play.Until(() => ships.Count == 4, 1f);
+            Assert.Equal("Ship002(Clone)", ships[3].name);
         }
         finally
         {
